@@ -8,6 +8,7 @@ using System.ComponentModel;
 using Microsoft.Web.Services3;
 
 
+namespace cepikslo {
 public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebServicesClientProtocol {
     
     /// <summary>
@@ -654,3 +655,4 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
 }
 
 #pragma warning restore 1591
+}

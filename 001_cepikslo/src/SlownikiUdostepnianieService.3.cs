@@ -4,6 +4,7 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System;
 
+namespace cepikslo {
 public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebServicesClientProtocol {
     
     /// <remarks/>
@@ -467,4 +468,5 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
         // The null userState means overlapping calls through this overload cannot be told apart.
         this.PobierzWLTPSubskrypcjaAsync(pobierzWLTPSubskrypcja1, null);
     }
+}
 }

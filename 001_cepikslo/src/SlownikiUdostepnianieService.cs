@@ -1,3 +1,4 @@
+namespace cepikslo {
 public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebServicesClientProtocol {
     
     /// <summary>
@@ -142,4 +143,5 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
         return this.BeginInvoke("PobierzListeSlownikow", new object[] {
                     pobierzListeSlownikow1}, callback, asyncState);
     }
+}
 }

@@ -1,4 +1,4 @@
-namespace Cepikslo {
+namespace cepikslo {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -7,15 +7,6 @@ namespace Cepikslo {
     using System.ComponentModel;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="slownikiSoapBinding", Namespace="urn:interfaces.slowniki.api.cepik.coi.gov.pl")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(Subskrypcja))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(JednostkaTerytorialna))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(JednostkaUlica))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(JednostkaMiejscowosc))]
     public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebServicesClientProtocol {
         
         /// <remarks/>

@@ -34,12 +34,12 @@ namespace cepikslo {
         private void OnPobierzWLTPSubskrypcjaOperationCompleted(object arg) {
             // With no subscriber the result, and any error it carries, is dropped without notice.
             // Attach the handler before calling the Async method, or the outcome is lost.
-            if ((this.PobierzWLTPSubskrypcjaCompleted != null)) {
+            if ((this.au != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A failed or cancelled call still raises the event. The fault travels in Error
                 // and Cancelled, not as a thrown exception, so handlers must check them before
                 // using the results.
-                this.PobierzWLTPSubskrypcjaCompleted(this, new PobierzWLTPSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.au(this, new PobierzWLTPSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -104,9 +104,9 @@ namespace cepikslo {
         /// Without a subscriber to PobierzRPPSubskrypcjaCompleted the outcome is discarded.
         /// </summary>
         private void OnPobierzRPPSubskrypcjaOperationCompleted(object arg) {
-            if ((this.PobierzRPPSubskrypcjaCompleted != null)) {
+            if ((this.av != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PobierzRPPSubskrypcjaCompleted(this, new PobierzRPPSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.av(this, new PobierzRPPSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -158,9 +158,9 @@ namespace cepikslo {
         /// subscriber.
         /// </summary>
         private void OnPobierzSlownikListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.PobierzSlownikListaModyfikacjiCompleted != null)) {
+            if ((this.aw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PobierzSlownikListaModyfikacjiCompleted(this, new PobierzSlownikListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aw(this, new PobierzSlownikListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,9 +215,9 @@ namespace cepikslo {
         /// nothing happens.
         /// </summary>
         private void OnPobierzTypyListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.PobierzTypyListaModyfikacjiCompleted != null)) {
+            if ((this.ax != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PobierzTypyListaModyfikacjiCompleted(this, new PobierzTypyListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ax(this, new PobierzTypyListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,9 +268,9 @@ namespace cepikslo {
         /// subscriber.
         /// </summary>
         private void OnPobierzModeleListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.PobierzModeleListaModyfikacjiCompleted != null)) {
+            if ((this.ay != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PobierzModeleListaModyfikacjiCompleted(this, new PobierzModeleListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ay(this, new PobierzModeleListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -317,9 +317,9 @@ namespace cepikslo {
         /// Without a subscriber to PobierzMarkiListaModyfikacjiCompleted the result is lost.
         /// </summary>
         private void OnPobierzMarkiListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.PobierzMarkiListaModyfikacjiCompleted != null)) {
+            if ((this.az != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PobierzMarkiListaModyfikacjiCompleted(this, new PobierzMarkiListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.az(this, new PobierzMarkiListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,9 +366,9 @@ namespace cepikslo {
         /// Errors and cancellation are reported through the event args, not thrown.
         /// </summary>
         private void OnPobierzHomologacjeListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.PobierzHomologacjeListaModyfikacjiCompleted != null)) {
+            if ((this.ba != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PobierzHomologacjeListaModyfikacjiCompleted(this, new PobierzHomologacjeListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ba(this, new PobierzHomologacjeListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,9 +415,9 @@ namespace cepikslo {
         /// Without a subscriber the variant-list result is discarded.
         /// </summary>
         private void OnPobierzWariantyHomologacjiListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.PobierzWariantyHomologacjiListaModyfikacjiCompleted != null)) {
+            if ((this.bb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PobierzWariantyHomologacjiListaModyfikacjiCompleted(this, new PobierzWariantyHomologacjiListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bb(this, new PobierzWariantyHomologacjiListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -464,9 +464,9 @@ namespace cepikslo {
         /// Errors and cancellation arrive through the event args.
         /// </summary>
         private void OnPobierzWersjeHomologacjiListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.PobierzWersjeHomologacjiListaModyfikacjiCompleted != null)) {
+            if ((this.bc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PobierzWersjeHomologacjiListaModyfikacjiCompleted(this, new PobierzWersjeHomologacjiListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bc(this, new PobierzWersjeHomologacjiListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -514,9 +514,9 @@ namespace cepikslo {
         /// Without a subscriber the manufacturer-list result is discarded.
         /// </summary>
         private void OnPobierzProducentowListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.PobierzProducentowListaModyfikacjiCompleted != null)) {
+            if ((this.bd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PobierzProducentowListaModyfikacjiCompleted(this, new PobierzProducentowListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bd(this, new PobierzProducentowListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

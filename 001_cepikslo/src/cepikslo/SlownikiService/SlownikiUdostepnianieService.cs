@@ -1,4 +1,4 @@
-namespace cepikslo.SlownikiService {
+namespace cepikslo {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
@@ -147,56 +147,110 @@ namespace cepikslo.SlownikiService {
         }
 
         /// <remarks/>
-        public event PobierzListeSlownikowCompletedEventHandler PobierzListeSlownikowCompleted;
+        public event PobierzListeSlownikowCompletedEventHandler PobierzListeSlownikowCompleted {
+            add { a += value; }
+            remove { a -= value; }
+        }
         
         /// <remarks/>
-        public event PobierzSlownikCompletedEventHandler PobierzSlownikCompleted;
+        public event PobierzSlownikCompletedEventHandler PobierzSlownikCompleted {
+            add { b += value; }
+            remove { b -= value; }
+        }
 
         /// <remarks/>
-        public event PobierzSlownikHistoriaCompletedEventHandler PobierzSlownikHistoriaCompleted;
+        public event PobierzSlownikHistoriaCompletedEventHandler PobierzSlownikHistoriaCompleted {
+            add { c += value; }
+            remove { c -= value; }
+        }
 
         /// <remarks/>
-        public event PobierzCzynnosciCompletedEventHandler PobierzCzynnosciCompleted;
+        public event PobierzCzynnosciCompletedEventHandler PobierzCzynnosciCompleted {
+            add { d += value; }
+            remove { d -= value; }
+        }
 
         /// <remarks/>
-        public event PobierzPanstwaCompletedEventHandler PobierzPanstwaCompleted;
+        public event PobierzPanstwaCompletedEventHandler PobierzPanstwaCompleted {
+            add { f += value; }
+            remove { f -= value; }
+        }
 
         /// <remarks/>
-        public event PobierzTaryfikatorCompletedEventHandler PobierzTaryfikatorCompleted;
+        public event PobierzTaryfikatorCompletedEventHandler PobierzTaryfikatorCompleted {
+            add { g += value; }
+            remove { g -= value; }
+        }
 
         /// <remarks/>
-        public event PobierzMarkiCompletedEventHandler PobierzMarkiCompleted;
+        public event PobierzMarkiCompletedEventHandler PobierzMarkiCompleted {
+            add { h += value; }
+            remove { h -= value; }
+        }
 
         /// <remarks/>
-        public event PobierzModeleCompletedEventHandler PobierzModeleCompleted;
+        public event PobierzModeleCompletedEventHandler PobierzModeleCompleted {
+            add { i += value; }
+            remove { i -= value; }
+        }
         
         /// <remarks/>
-        public event PobierzTypyCompletedEventHandler PobierzTypyCompleted;
+        public event PobierzTypyCompletedEventHandler PobierzTypyCompleted {
+            add { j += value; }
+            remove { j -= value; }
+        }
         
         /// <remarks/>
-        public event PobierzRodzajCompletedEventHandler PobierzRodzajCompleted;
+        public event PobierzRodzajCompletedEventHandler PobierzRodzajCompleted {
+            add { k += value; }
+            remove { k -= value; }
+        }
         
         /// <remarks/>
-        public event PobierzPodrodzajCompletedEventHandler PobierzPodrodzajCompleted;
+        public event PobierzPodrodzajCompletedEventHandler PobierzPodrodzajCompleted {
+            add { l += value; }
+            remove { l -= value; }
+        }
         
         /// <remarks/>
-        public event PobierzPrzeznaczenieCompletedEventHandler PobierzPrzeznaczenieCompleted;
+        public event PobierzPrzeznaczenieCompletedEventHandler PobierzPrzeznaczenieCompleted {
+            add { m += value; }
+            remove { m -= value; }
+        }
         
         /// <remarks/>
-        public event PobierzRPPCompletedEventHandler PobierzRPPCompleted;
+        public event PobierzRPPCompletedEventHandler PobierzRPPCompleted {
+            add { n += value; }
+            remove { n -= value; }
+        }
         
         /// <remarks/>
-        public event PobierzHomologacjeCompletedEventHandler PobierzHomologacjeCompleted;
+        public event PobierzHomologacjeCompletedEventHandler PobierzHomologacjeCompleted {
+            add { o += value; }
+            remove { o -= value; }
+        }
         
         /// <remarks/>
-        public event PobierzWersjeHomologacjiCompletedEventHandler PobierzWersjeHomologacjiCompleted;
+        public event PobierzWersjeHomologacjiCompletedEventHandler PobierzWersjeHomologacjiCompleted {
+            add { p += value; }
+            remove { p -= value; }
+        }
 
         /// <remarks/>
-        public event PobierzWariantyHomologacjiCompletedEventHandler PobierzWariantyHomologacjiCompleted;
+        public event PobierzWariantyHomologacjiCompletedEventHandler PobierzWariantyHomologacjiCompleted {
+            add { q += value; }
+            remove { q -= value; }
+        }
         
         /// <remarks/>
-        public event PobierzProducentowCompletedEventHandler PobierzProducentowCompleted;
+        public event PobierzProducentowCompletedEventHandler PobierzProducentowCompleted {
+            add { r += value; }
+            remove { r -= value; }
+        }
 
         /// <remarks/>
-        public event PobierzUsterkiCompletedEventHandler PobierzUsterkiCompleted;
+        public event PobierzUsterkiCompletedEventHandler PobierzUsterkiCompleted {
+            add { t += value; }
+            remove { t -= value; }
+        }
     }}

@@ -1,10 +1,9 @@
 using System.Web.Services;
 using System.Xml.Serialization;
 using Microsoft.Web.Services3;
-using Microsoft.Web.Services3.Messaging;
 using System.Security.Cryptography.X509Certificates;
 
-namespace slownik.wsdlorg {
+namespace cepikslo {
     public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebServicesClientProtocol {
 
         /// <remarks/>

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace cepikslo.webapi_cepik_gov_pl.Slowniki {
+namespace cepikslo {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
