@@ -2,6 +2,7 @@ using System;
 using System.Security.Cryptography.X509Certificates;
 using System.Configuration;
 using cepikslo;
+using Properties = cepikslo.Properties;
 
 namespace Narzedzia
 {
