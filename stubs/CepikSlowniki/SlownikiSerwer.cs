@@ -182,7 +182,7 @@ namespace CepikSlowniki
         {
             XmlElement podpis = (XmlElement)doc.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl)[0];
             XmlElement body = (XmlElement)doc.GetElementsByTagName("Body", SoapNs)[0];
-            if (podpis == null || body == null || !(podpis.ParentNode is XmlElement)
+            if (podpis == null || body == null
                 || podpis.ParentNode.LocalName != "Security" || podpis.ParentNode.NamespaceURI != WsseNs)
                 return false;
             WsuSignedXml signed = new WsuSignedXml(doc);

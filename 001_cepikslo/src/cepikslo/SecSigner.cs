@@ -76,8 +76,9 @@ namespace cepikslo
         }
 
         /// <summary>
-        /// Gives the envelope with wsu:Id on its Body and a wsse:Security header that holds the
-        /// signature of the Body (exclusive c14n) with the certificate in its KeyInfo.
+        /// Gives the envelope with wsu:Id on its Body and, in its Header (which the prefix setting
+        /// writes), a wsse:Security element that holds the signature of the Body (exclusive c14n)
+        /// with the certificate in its KeyInfo.
         /// </summary>
         static string Sign(string envelope, X509Certificate2 cert)
         {
@@ -88,8 +89,6 @@ namespace cepikslo
             XmlElement root = doc.DocumentElement;
             XmlElement body = (XmlElement)root.GetElementsByTagName("Body", SoapNs)[0];
             XmlElement header = (XmlElement)root.GetElementsByTagName("Header", SoapNs)[0];
-            if (header == null)
-                header = (XmlElement)root.InsertBefore(doc.CreateElement(root.Prefix, "Header", SoapNs), body);
 
             string id = "Body-" + Guid.NewGuid().ToString("N");
             XmlAttribute idAttr = doc.CreateAttribute("wsu", "Id", WsuNs);
@@ -131,8 +130,7 @@ namespace cepikslo
                 XmlNodeList faults = doc.GetElementsByTagName("Fault", SoapNs);
                 if (faults.Count == 0)
                     return null;
-                XmlNode faultString = faults[0].SelectSingleNode("faultstring");
-                return faultString != null ? faultString.InnerText : faults[0].InnerText;
+                return faults[0].SelectSingleNode("faultstring").InnerText;
             }
             catch (XmlException)
             {
