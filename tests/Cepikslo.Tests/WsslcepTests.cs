@@ -8,9 +8,11 @@ namespace Cepikslo.Tests
     public class WsslcepTests
     {
         readonly wsslcep ws = new wsslcep();
+        readonly SlownikiFixture f;
 
         public WsslcepTests(SlownikiFixture f)
         {
+            this.f = f;
             f.PiszKonfig();
         }
 
@@ -122,6 +124,8 @@ namespace Cepikslo.Tests
             string wynik = ws.DajRodzaje(1);
             Assert.Contains("<kodRodzaju>SO</kodRodzaju><rodzaj>SAMOCHÓD OSOBOWY</rodzaj>", wynik);
             Assert.Contains("<kodRodzaju>MC</kodRodzaju>", wynik);
+            f.PiszKonfig(url: f.Url.Replace("/slowniki/", "/brak/"));
+            Assert.StartsWith("ERR : Błąd pobrania rodzajow ERR ", ws.DajRodzaje(1));
         }
     }
 }

@@ -1038,7 +1038,7 @@ namespace cepikslo
 
         /// <summary>
         /// "%" asks for every vehicle kind. If the response is empty or starts with "ERR", the
-        /// method returns an empty string with nothing logged.
+        /// method returns "ERR" with the service's text.
         /// </summary>
         public string DajRodzaje(int poz)
         {
@@ -1077,6 +1077,10 @@ namespace cepikslo
                         File.WriteAllText(Path.GetDirectoryName(Konfiguracja.LogFile) + "\\DajRadzajeWynik.xml", strOut);
                     }
 
+                }
+                else
+                {
+                    strRet = "ERR : Błąd pobrania rodzajow " + strOut;
                 }
 
             }
