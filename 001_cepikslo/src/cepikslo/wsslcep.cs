@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Xml;
 using System.IO;
 using System.Xml.Serialization;
@@ -15,6 +16,9 @@ namespace cepikslo
     /// </summary>
     public class wsslcep
     {
+        // One serializer per request type: a serializer built with overrides is not cached by
+        // the framework, so each new one would generate and load another assembly.
+        static readonly Dictionary<Type, XmlSerializer> serializers = new Dictionary<Type, XmlSerializer>();
         
         /// <summary>
         /// Serializes any request object with its root element in the registry's dictionary
@@ -34,7 +38,12 @@ namespace cepikslo
             xRoot.Namespace = "http://slowniki.api.cepik.coi.gov.pl";
             attrs.XmlRoot = xRoot;
             xOvr.Add(obj.GetType(), attrs);
-            XmlSerializer x = new XmlSerializer(obj.GetType(), xOvr);
+            XmlSerializer x;
+            lock (serializers)
+            {
+                if (!serializers.TryGetValue(obj.GetType(), out x))
+                    serializers.Add(obj.GetType(), x = new XmlSerializer(obj.GetType(), xOvr));
+            }
             using (MemoryStream ms = new MemoryStream())
             {
                 x.Serialize(ms, obj);
