@@ -342,8 +342,8 @@ namespace cepikslo
         }
 
         /// <summary>
-        /// The make is identified either by kodcepik or by KodMarki, never both. A kodcepik of
-        /// exactly one character sets neither, so the request carries no make criteria.
+        /// The make is identified either by kodcepik or by KodMarki, never both. A kodcepik
+        /// shorter than two characters leaves the make to KodMarki.
         /// </summary>
         public string DajModele(string KodMarki, string kodcepik,string NazwaModelu,int poz)
         {
@@ -353,7 +353,7 @@ namespace cepikslo
             var getMod = new PobierzModele();
             var vZapMarka = new ZapytanieMarka();
 
-            if (!string.IsNullOrEmpty(kodcepik))
+            if (!string.IsNullOrEmpty(kodcepik) && kodcepik.Length > 1)
             {               
                 {
                     if (kodcepik.Length>1)
@@ -404,7 +404,7 @@ namespace cepikslo
                     XmlNodeList mlist = vDoc.SelectNodes("//model");
                     StringBuilder sb = new StringBuilder();
                     // The output is a flat VFPData document with kod, nazwa and rodzaj per model,
-                    // built by string concatenation. Text values are appended without escaping.
+                    // built by string concatenation. Only the model name is escaped.
                     sb.Append("<?xml version=\"1.0\"?>");
                     sb.Append("<VFPData>");
                     foreach (XmlNode node in mlist)
@@ -418,7 +418,7 @@ namespace cepikslo
                             sb.Append(node.SelectSingleNode("./identyfikatory/kod").InnerText);
                             sb.Append("</kod>");
                             sb.Append("<nazwa>");
-                            sb.Append(node.SelectSingleNode("./model").InnerText);
+                            sb.Append(node.SelectSingleNode("./model").InnerText.Replace("&", "&amp;").Replace("<", "&lt;"));
                             sb.Append("</nazwa>");
                             sb.Append("<rodzaj>");
                             sb.Append(node.SelectSingleNode("./kodRodzaj").InnerText);
@@ -590,10 +590,8 @@ namespace cepikslo
                                 sb.Append(node.SelectSingleNode("./kodMarki").InnerText);
                                 sb.Append("</kodm>");
                                 sb.Append("<nazwa>");
-                                // Only "&" is escaped, and only in the name. An ampersand already
-                                // written as an entity becomes "&amp;amp;", and "<" still breaks
-                                // the output.
-                                sb.Append(node.SelectSingleNode("./marka").InnerText.Replace("&" , "&amp;"));
+                                // Only the name is escaped ("&" and "<").
+                                sb.Append(node.SelectSingleNode("./marka").InnerText.Replace("&" , "&amp;").Replace("<", "&lt;"));
                                 sb.AppendFormat("</nazwa>{0}", Environment.NewLine);
                                 sb.AppendLine("</marka>");
                             }
@@ -907,7 +905,7 @@ namespace cepikslo
                             sb.Append(xDoc.SelectSingleNode("//PrzeznaczeniePojazdu/przeznaczenie/kodPrzeznaczenie").InnerText);
                             sb.Append("</kodITS>");
                             sb.Append("<nazwa>");
-                            sb.Append(xDoc.SelectSingleNode("//PrzeznaczeniePojazdu/przeznaczenie/przeznaczenie").InnerText);
+                            sb.Append(xDoc.SelectSingleNode("//PrzeznaczeniePojazdu/przeznaczenie/przeznaczenie").InnerText.Replace("&", "&amp;").Replace("<", "&lt;"));
                             sb.Append("</nazwa>");
                             sb.Append("</przeznaczenie>");
                         }
@@ -1020,7 +1018,7 @@ namespace cepikslo
                         sb.Append(xDoc.SelectSingleNode("//typPojazdu/typ/kodRodzaju").InnerText);
                         sb.Append("</rodzaj>");
                         sb.Append("<nazwa>");
-                        sb.Append(xDoc.SelectSingleNode("//typPojazdu/typ/typ").InnerText);
+                        sb.Append(xDoc.SelectSingleNode("//typPojazdu/typ/typ").InnerText.Replace("&", "&amp;").Replace("<", "&lt;"));
                         sb.Append("</nazwa>");
                         sb.Append("</typ>");
                     }
