@@ -356,12 +356,9 @@ namespace cepikslo
             if (!string.IsNullOrEmpty(kodcepik) && kodcepik.Length > 1)
             {               
                 {
-                    if (kodcepik.Length>1)
-                    {
-                        var vIdKod = new Identyfikatory();
-                        vIdKod.kod = kodcepik;
-                        vZapMarka.identyfikatory = vIdKod;
-                    }
+                    var vIdKod = new Identyfikatory();
+                    vIdKod.kod = kodcepik;
+                    vZapMarka.identyfikatory = vIdKod;
                 }
             }
             else
