@@ -3,129 +3,129 @@ namespace cepikslo {
     
     public partial class SlownikiUdostepnianieService {
         
-        private PobierzListeSlownikowCompletedEventHandler a;
+        private PobierzListeSlownikowCompletedEventHandler pobierzListeSlownikowCompleted;
         
-        private PobierzSlownikCompletedEventHandler b;
+        private PobierzSlownikCompletedEventHandler pobierzSlownikCompleted;
         
-        private PobierzSlownikHistoriaCompletedEventHandler c;
+        private PobierzSlownikHistoriaCompletedEventHandler pobierzSlownikHistoriaCompleted;
         
-        private PobierzCzynnosciCompletedEventHandler d;
+        private PobierzCzynnosciCompletedEventHandler pobierzCzynnosciCompleted;
         
-        private PobierzPanstwaCompletedEventHandler f;
+        private PobierzPanstwaCompletedEventHandler pobierzPanstwaCompleted;
         
-        private PobierzTaryfikatorCompletedEventHandler g;
+        private PobierzTaryfikatorCompletedEventHandler pobierzTaryfikatorCompleted;
         
-        private PobierzMarkiCompletedEventHandler h;
+        private PobierzMarkiCompletedEventHandler pobierzMarkiCompleted;
         
-        private PobierzModeleCompletedEventHandler i;
+        private PobierzModeleCompletedEventHandler pobierzModeleCompleted;
         
-        private PobierzTypyCompletedEventHandler j;
+        private PobierzTypyCompletedEventHandler pobierzTypyCompleted;
         
-        private PobierzRodzajCompletedEventHandler k;
+        private PobierzRodzajCompletedEventHandler pobierzRodzajCompleted;
         
-        private PobierzPodrodzajCompletedEventHandler l;
+        private PobierzPodrodzajCompletedEventHandler pobierzPodrodzajCompleted;
         
-        private PobierzPrzeznaczenieCompletedEventHandler m;
+        private PobierzPrzeznaczenieCompletedEventHandler pobierzPrzeznaczenieCompleted;
         
-        private PobierzRPPCompletedEventHandler n;
+        private PobierzRPPCompletedEventHandler pobierzRPPCompleted;
         
-        private PobierzHomologacjeCompletedEventHandler o;
+        private PobierzHomologacjeCompletedEventHandler pobierzHomologacjeCompleted;
         
-        private PobierzWersjeHomologacjiCompletedEventHandler p;
+        private PobierzWersjeHomologacjiCompletedEventHandler pobierzWersjeHomologacjiCompleted;
         
-        private PobierzWariantyHomologacjiCompletedEventHandler q;
+        private PobierzWariantyHomologacjiCompletedEventHandler pobierzWariantyHomologacjiCompleted;
         
-        private PobierzProducentowCompletedEventHandler r;
+        private PobierzProducentowCompletedEventHandler pobierzProducentowCompleted;
         
-        private PobierzUsterkiCompletedEventHandler t;
+        private PobierzUsterkiCompletedEventHandler pobierzUsterkiCompleted;
         
-        private PobierzWyroznikORCompletedEventHandler u;
+        private PobierzWyroznikORCompletedEventHandler pobierzWyroznikORCompleted;
         
-        private PobierzMaskiTRCompletedEventHandler v;
+        private PobierzMaskiTRCompletedEventHandler pobierzMaskiTRCompleted;
         
-        private PobierzNormySpalinEUROCompletedEventHandler w;
+        private PobierzNormySpalinEUROCompletedEventHandler pobierzNormySpalinEUROCompleted;
         
-        private PobierzKategorieHomologacjiCompletedEventHandler x;
+        private PobierzKategorieHomologacjiCompletedEventHandler pobierzKategorieHomologacjiCompleted;
         
-        private PobierzSposobyProdukcjiCompletedEventHandler y;
+        private PobierzSposobyProdukcjiCompletedEventHandler pobierzSposobyProdukcjiCompleted;
         
-        private PobierzRodzajeDDRCompletedEventHandler z;
+        private PobierzRodzajeDDRCompletedEventHandler pobierzRodzajeDDRCompleted;
         
-        private PobierzRodzajeZawieszeniaCompletedEventHandler aa;
+        private PobierzRodzajeZawieszeniaCompletedEventHandler pobierzRodzajeZawieszeniaCompleted;
         
-        private PobierzRodzajeZasilenSilnikaCompletedEventHandler ab;
+        private PobierzRodzajeZasilenSilnikaCompletedEventHandler pobierzRodzajeZasilenSilnikaCompleted;
         
-        private PobierzRodzajePaliwCompletedEventHandler ac;
+        private PobierzRodzajePaliwCompletedEventHandler pobierzRodzajePaliwCompleted;
         
-        private PobierzDanePodzialuTerytorialnegoCompletedEventHandler ad;
+        private PobierzDanePodzialuTerytorialnegoCompletedEventHandler pobierzDanePodzialuTerytorialnegoCompleted;
         
-        private PobierzWLTPCompletedEventHandler ae;
+        private PobierzWLTPCompletedEventHandler pobierzWLTPCompleted;
         
-        private PobierzTypySubskrypcjaCompletedEventHandler af;
+        private PobierzTypySubskrypcjaCompletedEventHandler pobierzTypySubskrypcjaCompleted;
         
-        private PobierzModeleSubskrypcjaCompletedEventHandler ag;
+        private PobierzModeleSubskrypcjaCompletedEventHandler pobierzModeleSubskrypcjaCompleted;
         
-        private PobierzMarkiSubskrypcjaCompletedEventHandler ah;
+        private PobierzMarkiSubskrypcjaCompletedEventHandler pobierzMarkiSubskrypcjaCompleted;
         
-        private PobierzHomologacjeSubskrypcjaCompletedEventHandler ai;
+        private PobierzHomologacjeSubskrypcjaCompletedEventHandler pobierzHomologacjeSubskrypcjaCompleted;
         
-        private PobierzWersjeHomologacjiSubskrypcjaCompletedEventHandler aj;
+        private PobierzWersjeHomologacjiSubskrypcjaCompletedEventHandler pobierzWersjeHomologacjiSubskrypcjaCompleted;
         
-        private PobierzWariantyHomologacjiSubskrypcjaCompletedEventHandler ak;
+        private PobierzWariantyHomologacjiSubskrypcjaCompletedEventHandler pobierzWariantyHomologacjiSubskrypcjaCompleted;
         
-        private PobierzProducentowSubskrypcjaCompletedEventHandler al;
+        private PobierzProducentowSubskrypcjaCompletedEventHandler pobierzProducentowSubskrypcjaCompleted;
         
-        private PobierzNormySpalinEUROSubskrypcjaCompletedEventHandler am;
+        private PobierzNormySpalinEUROSubskrypcjaCompletedEventHandler pobierzNormySpalinEUROSubskrypcjaCompleted;
         
-        private PobierzKategorieHomologacjiSubskrypcjaCompletedEventHandler an;
+        private PobierzKategorieHomologacjiSubskrypcjaCompletedEventHandler pobierzKategorieHomologacjiSubskrypcjaCompleted;
         
-        private PobierzSposobyProdukcjiSubskrypcjaCompletedEventHandler ao;
+        private PobierzSposobyProdukcjiSubskrypcjaCompletedEventHandler pobierzSposobyProdukcjiSubskrypcjaCompleted;
         
-        private PobierzRodzajeDDRSubskrypcjaCompletedEventHandler ap;
+        private PobierzRodzajeDDRSubskrypcjaCompletedEventHandler pobierzRodzajeDDRSubskrypcjaCompleted;
         
-        private PobierzRodzajeZawieszeniaSubskrypcjaCompletedEventHandler aq;
+        private PobierzRodzajeZawieszeniaSubskrypcjaCompletedEventHandler pobierzRodzajeZawieszeniaSubskrypcjaCompleted;
         
-        private PobierzRodzajeZasilenSilnikaSubskrypcjaCompletedEventHandler ar;
+        private PobierzRodzajeZasilenSilnikaSubskrypcjaCompletedEventHandler pobierzRodzajeZasilenSilnikaSubskrypcjaCompleted;
         
-        private PobierzRodzajePaliwSubskrypcjaCompletedEventHandler at;
+        private PobierzRodzajePaliwSubskrypcjaCompletedEventHandler pobierzRodzajePaliwSubskrypcjaCompleted;
         
-        private PobierzWLTPSubskrypcjaCompletedEventHandler au;
+        private PobierzWLTPSubskrypcjaCompletedEventHandler pobierzWLTPSubskrypcjaCompleted;
         
-        private PobierzRPPSubskrypcjaCompletedEventHandler av;
+        private PobierzRPPSubskrypcjaCompletedEventHandler pobierzRPPSubskrypcjaCompleted;
         
-        private PobierzSlownikListaModyfikacjiCompletedEventHandler aw;
+        private PobierzSlownikListaModyfikacjiCompletedEventHandler pobierzSlownikListaModyfikacjiCompleted;
         
-        private PobierzTypyListaModyfikacjiCompletedEventHandler ax;
+        private PobierzTypyListaModyfikacjiCompletedEventHandler pobierzTypyListaModyfikacjiCompleted;
         
-        private PobierzModeleListaModyfikacjiCompletedEventHandler ay;
+        private PobierzModeleListaModyfikacjiCompletedEventHandler pobierzModeleListaModyfikacjiCompleted;
         
-        private PobierzMarkiListaModyfikacjiCompletedEventHandler az;
+        private PobierzMarkiListaModyfikacjiCompletedEventHandler pobierzMarkiListaModyfikacjiCompleted;
         
-        private PobierzHomologacjeListaModyfikacjiCompletedEventHandler ba;
+        private PobierzHomologacjeListaModyfikacjiCompletedEventHandler pobierzHomologacjeListaModyfikacjiCompleted;
         
-        private PobierzWariantyHomologacjiListaModyfikacjiCompletedEventHandler bb;
+        private PobierzWariantyHomologacjiListaModyfikacjiCompletedEventHandler pobierzWariantyHomologacjiListaModyfikacjiCompleted;
         
-        private PobierzWersjeHomologacjiListaModyfikacjiCompletedEventHandler bc;
+        private PobierzWersjeHomologacjiListaModyfikacjiCompletedEventHandler pobierzWersjeHomologacjiListaModyfikacjiCompleted;
         
-        private PobierzProducentowListaModyfikacjiCompletedEventHandler bd;
+        private PobierzProducentowListaModyfikacjiCompletedEventHandler pobierzProducentowListaModyfikacjiCompleted;
         
-        private PobierzNormySpalinEUROListaModyfikacjiCompletedEventHandler be;
+        private PobierzNormySpalinEUROListaModyfikacjiCompletedEventHandler pobierzNormySpalinEUROListaModyfikacjiCompleted;
         
-        private PobierzKategorieHomologacjiListaModyfikacjiCompletedEventHandler bf;
+        private PobierzKategorieHomologacjiListaModyfikacjiCompletedEventHandler pobierzKategorieHomologacjiListaModyfikacjiCompleted;
         
-        private PobierzSposobyProdukcjiListaModyfikacjiCompletedEventHandler bg;
+        private PobierzSposobyProdukcjiListaModyfikacjiCompletedEventHandler pobierzSposobyProdukcjiListaModyfikacjiCompleted;
         
-        private PobierzRodzajeDDRListaModyfikacjiCompletedEventHandler bh;
+        private PobierzRodzajeDDRListaModyfikacjiCompletedEventHandler pobierzRodzajeDDRListaModyfikacjiCompleted;
         
-        private PobierzRodzajeZawieszeniaListaModyfikacjiCompletedEventHandler bi;
+        private PobierzRodzajeZawieszeniaListaModyfikacjiCompletedEventHandler pobierzRodzajeZawieszeniaListaModyfikacjiCompleted;
         
-        private PobierzRodzajeZasilenSilnikaListaModyfikacjiCompletedEventHandler bj;
+        private PobierzRodzajeZasilenSilnikaListaModyfikacjiCompletedEventHandler pobierzRodzajeZasilenSilnikaListaModyfikacjiCompleted;
         
-        private PobierzRodzajePaliwListaModyfikacjiCompletedEventHandler bk;
+        private PobierzRodzajePaliwListaModyfikacjiCompletedEventHandler pobierzRodzajePaliwListaModyfikacjiCompleted;
         
-        private PobierzWLTPListaModyfikacjiCompletedEventHandler bl;
+        private PobierzWLTPListaModyfikacjiCompletedEventHandler pobierzWLTPListaModyfikacjiCompleted;
         
-        private PobierzRPPListaModyfikacjiCompletedEventHandler bm;
+        private PobierzRPPListaModyfikacjiCompletedEventHandler pobierzRPPListaModyfikacjiCompleted;
     }
     
     /// <remarks/>

@@ -13,18 +13,18 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
     
     /// <summary>
     /// Runs on the SendOrPostCallback that the matching ...Async method passes to InvokeAsync, so
-    /// it carries out the result of PobierzRPP. When no handler is attached to n, the result, error
-    /// and cancel flag are dropped without notice.
+    /// it carries out the result of PobierzRPP. When no handler is attached to pobierzRPPCompleted,
+    /// the result, error and cancel flag are dropped without notice.
     /// </summary>
     private void OnPobierzRPPOperationCompleted(object arg) {
-        if ((this.n != null)) {
+        if ((this.pobierzRPPCompleted != null)) {
             // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
             // holds; Results is still the raw object array, and the typed event args unpack it.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Error and Cancelled are passed through as they arrived. A handler has to check them
             // before it reads the result, because the result is only meaningful when Error is null
             // and Cancelled is false.
-            this.n(this, new PobierzRPPCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzRPPCompleted(this, new PobierzRPPCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -74,24 +74,24 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
             this.PobierzHomologacjeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPobierzHomologacjeOperationCompleted);
         }
         // Event-based style: the result comes back through OnPobierzHomologacjeOperationCompleted
-        // and the event field o. InvokeAsync raises it through the synchronization context of the
-        // thread that started the call.
+        // and the event field pobierzHomologacjeCompleted. InvokeAsync raises it through the
+        // synchronization context of the thread that started the call.
         this.InvokeAsync("PobierzHomologacje", new object[] {
                     pobierzHomologacje1}, this.PobierzHomologacjeOperationCompleted, userState);
     }
     
     /// <summary>
     /// Turns the untyped completion into PobierzHomologacjeCompletedEventArgs, so handlers attached
-    /// to o get the typed result.
+    /// to pobierzHomologacjeCompleted get the typed result.
     /// </summary>
     private void OnPobierzHomologacjeOperationCompleted(object arg) {
         // Reads the field once and then invokes it. If a handler is removed on another thread
         // between the check and the call, the old list can still be invoked.
-        if ((this.o != null)) {
+        if ((this.pobierzHomologacjeCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // The result is passed as the raw Results array. Handlers must check Error and
             // Cancelled before they read it.
-            this.o(this, new PobierzHomologacjeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzHomologacjeCompleted(this, new PobierzHomologacjeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -135,20 +135,20 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
             this.PobierzWersjeHomologacjiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPobierzWersjeHomologacjiOperationCompleted);
         }
         // The completion goes through OnPobierzWersjeHomologacjiOperationCompleted to the event
-        // field p.
+        // field pobierzWersjeHomologacjiCompleted.
         this.InvokeAsync("PobierzWersjeHomologacji", new object[] {
                     pobierzWersjeHomologacji1}, this.PobierzWersjeHomologacjiOperationCompleted, userState);
     }
     
     /// <summary>
-    /// Builds the typed completed args for handlers attached to p. When p is null the outcome is
-    /// dropped.
+    /// Builds the typed completed args for handlers attached to pobierzWersjeHomologacjiCompleted.
+    /// When pobierzWersjeHomologacjiCompleted is null the outcome is dropped.
     /// </summary>
     private void OnPobierzWersjeHomologacjiOperationCompleted(object arg) {
-        if ((this.p != null)) {
+        if ((this.pobierzWersjeHomologacjiCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Error and Cancelled must be checked before the result is read.
-            this.p(this, new PobierzWersjeHomologacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzWersjeHomologacjiCompleted(this, new PobierzWersjeHomologacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -189,19 +189,20 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
         if ((this.PobierzWariantyHomologacjiOperationCompleted == null)) {
             this.PobierzWariantyHomologacjiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPobierzWariantyHomologacjiOperationCompleted);
         }
-        // The completion is routed to the event field q.
+        // The completion is routed to the event field pobierzWariantyHomologacjiCompleted.
         this.InvokeAsync("PobierzWariantyHomologacji", new object[] {
                     pobierzWariantyHomologacji1}, this.PobierzWariantyHomologacjiOperationCompleted, userState);
     }
     
     /// <summary>
-    /// If no handler is attached to q, the result and any error are lost.
+    /// If no handler is attached to pobierzWariantyHomologacjiCompleted, the result and any error
+    /// are lost.
     /// </summary>
     private void OnPobierzWariantyHomologacjiOperationCompleted(object arg) {
-        if ((this.q != null)) {
+        if ((this.pobierzWariantyHomologacjiCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Handlers must check Error and Cancelled before reading the result.
-            this.q(this, new PobierzWariantyHomologacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzWariantyHomologacjiCompleted(this, new PobierzWariantyHomologacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -242,19 +243,19 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
         if ((this.PobierzProducentowOperationCompleted == null)) {
             this.PobierzProducentowOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPobierzProducentowOperationCompleted);
         }
-        // The completion is routed to the event field r.
+        // The completion is routed to the event field pobierzProducentowCompleted.
         this.InvokeAsync("PobierzProducentow", new object[] {
                     pobierzProducentow1}, this.PobierzProducentowOperationCompleted, userState);
     }
     
     /// <summary>
-    /// When r is null, the outcome is dropped.
+    /// When pobierzProducentowCompleted is null, the outcome is dropped.
     /// </summary>
     private void OnPobierzProducentowOperationCompleted(object arg) {
-        if ((this.r != null)) {
+        if ((this.pobierzProducentowCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Handlers must check Error and Cancelled first.
-            this.r(this, new PobierzProducentowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzProducentowCompleted(this, new PobierzProducentowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -295,19 +296,19 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
         if ((this.PobierzUsterkiOperationCompleted == null)) {
             this.PobierzUsterkiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPobierzUsterkiOperationCompleted);
         }
-        // The completion is routed to the event field t.
+        // The completion is routed to the event field pobierzUsterkiCompleted.
         this.InvokeAsync("PobierzUsterki", new object[] {
                     pobierzUsterki1}, this.PobierzUsterkiOperationCompleted, userState);
     }
     
     /// <summary>
-    /// When t is null, the outcome is dropped.
+    /// When pobierzUsterkiCompleted is null, the outcome is dropped.
     /// </summary>
     private void OnPobierzUsterkiOperationCompleted(object arg) {
-        if ((this.t != null)) {
+        if ((this.pobierzUsterkiCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Handlers must check Error and Cancelled first.
-            this.t(this, new PobierzUsterkiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzUsterkiCompleted(this, new PobierzUsterkiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -348,19 +349,19 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
         if ((this.PobierzWyroznikOROperationCompleted == null)) {
             this.PobierzWyroznikOROperationCompleted = new System.Threading.SendOrPostCallback(this.OnPobierzWyroznikOROperationCompleted);
         }
-        // The completion is routed to the event field u.
+        // The completion is routed to the event field pobierzWyroznikORCompleted.
         this.InvokeAsync("PobierzWyroznikOR", new object[] {
                     pobierzWyroznikOR1}, this.PobierzWyroznikOROperationCompleted, userState);
     }
     
     /// <summary>
-    /// When u is null, the outcome is dropped.
+    /// When pobierzWyroznikORCompleted is null, the outcome is dropped.
     /// </summary>
     private void OnPobierzWyroznikOROperationCompleted(object arg) {
-        if ((this.u != null)) {
+        if ((this.pobierzWyroznikORCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Handlers must check Error and Cancelled first.
-            this.u(this, new PobierzWyroznikORCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzWyroznikORCompleted(this, new PobierzWyroznikORCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -401,19 +402,19 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
         if ((this.PobierzMaskiTROperationCompleted == null)) {
             this.PobierzMaskiTROperationCompleted = new System.Threading.SendOrPostCallback(this.OnPobierzMaskiTROperationCompleted);
         }
-        // The completion is routed to the event field v.
+        // The completion is routed to the event field pobierzMaskiTRCompleted.
         this.InvokeAsync("PobierzMaskiTR", new object[] {
                     pobierzMaskiTR1}, this.PobierzMaskiTROperationCompleted, userState);
     }
     
     /// <summary>
-    /// When v is null, the outcome is dropped.
+    /// When pobierzMaskiTRCompleted is null, the outcome is dropped.
     /// </summary>
     private void OnPobierzMaskiTROperationCompleted(object arg) {
-        if ((this.v != null)) {
+        if ((this.pobierzMaskiTRCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Handlers must check Error and Cancelled first.
-            this.v(this, new PobierzMaskiTRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzMaskiTRCompleted(this, new PobierzMaskiTRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -459,19 +460,19 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
         if ((this.PobierzNormySpalinEUROOperationCompleted == null)) {
             this.PobierzNormySpalinEUROOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPobierzNormySpalinEUROOperationCompleted);
         }
-        // The completion is routed to the event field w.
+        // The completion is routed to the event field pobierzNormySpalinEUROCompleted.
         this.InvokeAsync("PobierzNormySpalinEURO", new object[] {
                     pobierzNormySpalinEURO1}, this.PobierzNormySpalinEUROOperationCompleted, userState);
     }
     
     /// <summary>
-    /// When w is null, the outcome is dropped.
+    /// When pobierzNormySpalinEUROCompleted is null, the outcome is dropped.
     /// </summary>
     private void OnPobierzNormySpalinEUROOperationCompleted(object arg) {
-        if ((this.w != null)) {
+        if ((this.pobierzNormySpalinEUROCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Handlers must check Error and Cancelled first.
-            this.w(this, new PobierzNormySpalinEUROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzNormySpalinEUROCompleted(this, new PobierzNormySpalinEUROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -512,19 +513,19 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
         if ((this.PobierzKategorieHomologacjiOperationCompleted == null)) {
             this.PobierzKategorieHomologacjiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPobierzKategorieHomologacjiOperationCompleted);
         }
-        // The completion is routed to the event field x.
+        // The completion is routed to the event field pobierzKategorieHomologacjiCompleted.
         this.InvokeAsync("PobierzKategorieHomologacji", new object[] {
                     pobierzKategorieHomologacji1}, this.PobierzKategorieHomologacjiOperationCompleted, userState);
     }
     
     /// <summary>
-    /// When x is null, the outcome is dropped.
+    /// When pobierzKategorieHomologacjiCompleted is null, the outcome is dropped.
     /// </summary>
     private void OnPobierzKategorieHomologacjiOperationCompleted(object arg) {
-        if ((this.x != null)) {
+        if ((this.pobierzKategorieHomologacjiCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Handlers must check Error and Cancelled first.
-            this.x(this, new PobierzKategorieHomologacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzKategorieHomologacjiCompleted(this, new PobierzKategorieHomologacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -565,19 +566,19 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
         if ((this.PobierzSposobyProdukcjiOperationCompleted == null)) {
             this.PobierzSposobyProdukcjiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnPobierzSposobyProdukcjiOperationCompleted);
         }
-        // The completion is routed to the event field y.
+        // The completion is routed to the event field pobierzSposobyProdukcjiCompleted.
         this.InvokeAsync("PobierzSposobyProdukcji", new object[] {
                     pobierzSposobyProdukcji1}, this.PobierzSposobyProdukcjiOperationCompleted, userState);
     }
     
     /// <summary>
-    /// When y is null, the outcome is dropped.
+    /// When pobierzSposobyProdukcjiCompleted is null, the outcome is dropped.
     /// </summary>
     private void OnPobierzSposobyProdukcjiOperationCompleted(object arg) {
-        if ((this.y != null)) {
+        if ((this.pobierzSposobyProdukcjiCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Handlers must check Error and Cancelled first.
-            this.y(this, new PobierzSposobyProdukcjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzSposobyProdukcjiCompleted(this, new PobierzSposobyProdukcjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -618,19 +619,19 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
         if ((this.PobierzRodzajeDDROperationCompleted == null)) {
             this.PobierzRodzajeDDROperationCompleted = new System.Threading.SendOrPostCallback(this.OnPobierzRodzajeDDROperationCompleted);
         }
-        // The completion is routed to the event field z.
+        // The completion is routed to the event field pobierzRodzajeDDRCompleted.
         this.InvokeAsync("PobierzRodzajeDDR", new object[] {
                     pobierzRodzajeDDR1}, this.PobierzRodzajeDDROperationCompleted, userState);
     }
     
     /// <summary>
-    /// When z is null, the outcome is dropped.
+    /// When pobierzRodzajeDDRCompleted is null, the outcome is dropped.
     /// </summary>
     private void OnPobierzRodzajeDDROperationCompleted(object arg) {
-        if ((this.z != null)) {
+        if ((this.pobierzRodzajeDDRCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Handlers must check Error and Cancelled first.
-            this.z(this, new PobierzRodzajeDDRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzRodzajeDDRCompleted(this, new PobierzRodzajeDDRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

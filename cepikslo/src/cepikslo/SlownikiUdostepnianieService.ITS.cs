@@ -31,9 +31,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzRodzajeZawieszeniaOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.pobierzRodzajeZawieszeniaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new PobierzRodzajeZawieszeniaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzRodzajeZawieszeniaCompleted(this, new PobierzRodzajeZawieszeniaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -74,9 +74,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzRodzajeZasilenSilnikaOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.pobierzRodzajeZasilenSilnikaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new PobierzRodzajeZasilenSilnikaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzRodzajeZasilenSilnikaCompleted(this, new PobierzRodzajeZasilenSilnikaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -117,9 +117,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzRodzajePaliwOperationCompleted(object arg) {
-            if ((this.ac != null)) {
+            if ((this.pobierzRodzajePaliwCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new PobierzRodzajePaliwCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzRodzajePaliwCompleted(this, new PobierzRodzajePaliwCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzDanePodzialuTerytorialnegoOperationCompleted(object arg) {
-            if ((this.ad != null)) {
+            if ((this.pobierzDanePodzialuTerytorialnegoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new PobierzDanePodzialuTerytorialnegoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzDanePodzialuTerytorialnegoCompleted(this, new PobierzDanePodzialuTerytorialnegoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -203,9 +203,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzWLTPOperationCompleted(object arg) {
-            if ((this.ae != null)) {
+            if ((this.pobierzWLTPCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new PobierzWLTPCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzWLTPCompleted(this, new PobierzWLTPCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,9 +246,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzTypySubskrypcjaOperationCompleted(object arg) {
-            if ((this.af != null)) {
+            if ((this.pobierzTypySubskrypcjaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new PobierzTypySubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzTypySubskrypcjaCompleted(this, new PobierzTypySubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,9 +289,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzModeleSubskrypcjaOperationCompleted(object arg) {
-            if ((this.ag != null)) {
+            if ((this.pobierzModeleSubskrypcjaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new PobierzModeleSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzModeleSubskrypcjaCompleted(this, new PobierzModeleSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzMarkiSubskrypcjaOperationCompleted(object arg) {
-            if ((this.ah != null)) {
+            if ((this.pobierzMarkiSubskrypcjaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new PobierzMarkiSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzMarkiSubskrypcjaCompleted(this, new PobierzMarkiSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzHomologacjeSubskrypcjaOperationCompleted(object arg) {
-            if ((this.ai != null)) {
+            if ((this.pobierzHomologacjeSubskrypcjaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new PobierzHomologacjeSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzHomologacjeSubskrypcjaCompleted(this, new PobierzHomologacjeSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -418,9 +418,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzWersjeHomologacjiSubskrypcjaOperationCompleted(object arg) {
-            if ((this.aj != null)) {
+            if ((this.pobierzWersjeHomologacjiSubskrypcjaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new PobierzWersjeHomologacjiSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzWersjeHomologacjiSubskrypcjaCompleted(this, new PobierzWersjeHomologacjiSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

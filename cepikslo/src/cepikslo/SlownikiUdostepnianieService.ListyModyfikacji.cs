@@ -34,12 +34,12 @@ namespace cepikslo {
         private void OnPobierzWLTPSubskrypcjaOperationCompleted(object arg) {
             // With no subscriber the result, and any error it carries, is dropped without notice.
             // Attach the handler before calling the Async method, or the outcome is lost.
-            if ((this.au != null)) {
+            if ((this.pobierzWLTPSubskrypcjaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A failed or cancelled call still raises the event. The fault travels in Error
                 // and Cancelled, not as a thrown exception, so handlers must check them before
                 // using the results.
-                this.au(this, new PobierzWLTPSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzWLTPSubskrypcjaCompleted(this, new PobierzWLTPSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -104,9 +104,9 @@ namespace cepikslo {
         /// Without a subscriber to PobierzRPPSubskrypcjaCompleted the outcome is discarded.
         /// </summary>
         private void OnPobierzRPPSubskrypcjaOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.pobierzRPPSubskrypcjaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new PobierzRPPSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzRPPSubskrypcjaCompleted(this, new PobierzRPPSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -158,9 +158,9 @@ namespace cepikslo {
         /// subscriber.
         /// </summary>
         private void OnPobierzSlownikListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.pobierzSlownikListaModyfikacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new PobierzSlownikListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzSlownikListaModyfikacjiCompleted(this, new PobierzSlownikListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,9 +215,9 @@ namespace cepikslo {
         /// nothing happens.
         /// </summary>
         private void OnPobierzTypyListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.pobierzTypyListaModyfikacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new PobierzTypyListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzTypyListaModyfikacjiCompleted(this, new PobierzTypyListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,9 +268,9 @@ namespace cepikslo {
         /// subscriber.
         /// </summary>
         private void OnPobierzModeleListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.pobierzModeleListaModyfikacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new PobierzModeleListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzModeleListaModyfikacjiCompleted(this, new PobierzModeleListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -317,9 +317,9 @@ namespace cepikslo {
         /// Without a subscriber to PobierzMarkiListaModyfikacjiCompleted the result is lost.
         /// </summary>
         private void OnPobierzMarkiListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.pobierzMarkiListaModyfikacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new PobierzMarkiListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzMarkiListaModyfikacjiCompleted(this, new PobierzMarkiListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,9 +366,9 @@ namespace cepikslo {
         /// Errors and cancellation are reported through the event args, not thrown.
         /// </summary>
         private void OnPobierzHomologacjeListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.pobierzHomologacjeListaModyfikacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new PobierzHomologacjeListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzHomologacjeListaModyfikacjiCompleted(this, new PobierzHomologacjeListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,9 +415,9 @@ namespace cepikslo {
         /// Without a subscriber the variant-list result is discarded.
         /// </summary>
         private void OnPobierzWariantyHomologacjiListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.pobierzWariantyHomologacjiListaModyfikacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new PobierzWariantyHomologacjiListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzWariantyHomologacjiListaModyfikacjiCompleted(this, new PobierzWariantyHomologacjiListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -464,9 +464,9 @@ namespace cepikslo {
         /// Errors and cancellation arrive through the event args.
         /// </summary>
         private void OnPobierzWersjeHomologacjiListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.pobierzWersjeHomologacjiListaModyfikacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new PobierzWersjeHomologacjiListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzWersjeHomologacjiListaModyfikacjiCompleted(this, new PobierzWersjeHomologacjiListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -514,9 +514,9 @@ namespace cepikslo {
         /// Without a subscriber the manufacturer-list result is discarded.
         /// </summary>
         private void OnPobierzProducentowListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.pobierzProducentowListaModyfikacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new PobierzProducentowListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzProducentowListaModyfikacjiCompleted(this, new PobierzProducentowListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

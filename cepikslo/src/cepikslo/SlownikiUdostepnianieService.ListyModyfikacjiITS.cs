@@ -21,9 +21,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzNormySpalinEUROListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.pobierzNormySpalinEUROListaModyfikacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new PobierzNormySpalinEUROListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzNormySpalinEUROListaModyfikacjiCompleted(this, new PobierzNormySpalinEUROListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -58,9 +58,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzKategorieHomologacjiListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.pobierzKategorieHomologacjiListaModyfikacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new PobierzKategorieHomologacjiListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzKategorieHomologacjiListaModyfikacjiCompleted(this, new PobierzKategorieHomologacjiListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -95,9 +95,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzSposobyProdukcjiListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.pobierzSposobyProdukcjiListaModyfikacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new PobierzSposobyProdukcjiListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzSposobyProdukcjiListaModyfikacjiCompleted(this, new PobierzSposobyProdukcjiListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -132,9 +132,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzRodzajeDDRListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.pobierzRodzajeDDRListaModyfikacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new PobierzRodzajeDDRListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzRodzajeDDRListaModyfikacjiCompleted(this, new PobierzRodzajeDDRListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -169,9 +169,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzRodzajeZawieszeniaListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.pobierzRodzajeZawieszeniaListaModyfikacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new PobierzRodzajeZawieszeniaListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzRodzajeZawieszeniaListaModyfikacjiCompleted(this, new PobierzRodzajeZawieszeniaListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,9 +206,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzRodzajeZasilenSilnikaListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.pobierzRodzajeZasilenSilnikaListaModyfikacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new PobierzRodzajeZasilenSilnikaListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzRodzajeZasilenSilnikaListaModyfikacjiCompleted(this, new PobierzRodzajeZasilenSilnikaListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -243,9 +243,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzRodzajePaliwListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.pobierzRodzajePaliwListaModyfikacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new PobierzRodzajePaliwListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzRodzajePaliwListaModyfikacjiCompleted(this, new PobierzRodzajePaliwListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,9 +280,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzWLTPListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.pobierzWLTPListaModyfikacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new PobierzWLTPListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzWLTPListaModyfikacjiCompleted(this, new PobierzWLTPListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -317,9 +317,9 @@ namespace cepikslo {
         }
         
         private void OnPobierzRPPListaModyfikacjiOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.pobierzRPPListaModyfikacjiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new PobierzRPPListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzRPPListaModyfikacjiCompleted(this, new PobierzRPPListaModyfikacjiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -43,16 +43,16 @@ namespace cepikslo {
         }
 
         private void OnPobierzListeSlownikowOperationCompleted(object arg) {
-            // When a is null the outcome is dropped, including any Error, and nothing is rethrown
-            // on this path.
-            if ((this.a != null)) {
+            // When pobierzListeSlownikowCompleted is null the outcome is dropped, including any
+            // Error, and nothing is rethrown on this path.
+            if ((this.pobierzListeSlownikowCompleted != null)) {
                 // InvokeAsync hands its callback an InvokeCompletedEventArgs, so the cast holds
                 // for callbacks created in this class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged. The error is
                 // carried, not thrown, so a handler must check Error and Cancelled before reading
                 // any result.
-                this.a(this, new PobierzListeSlownikowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzListeSlownikowCompleted(this, new PobierzListeSlownikowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -105,12 +105,13 @@ namespace cepikslo {
         }
 
         private void OnPobierzSlownikOperationCompleted(object arg) {
-            // When b is null the result and any error of this call are silently discarded.
-            if ((this.b != null)) {
+            // When pobierzSlownikCompleted is null the result and any error of this call are
+            // silently discarded.
+            if ((this.pobierzSlownikCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The error is carried in the event arguments, not thrown, so the handler must
                 // test it before reading results.
-                this.b(this, new PobierzSlownikCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzSlownikCompleted(this, new PobierzSlownikCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -162,11 +163,12 @@ namespace cepikslo {
         }
 
         private void OnPobierzSlownikHistoriaOperationCompleted(object arg) {
-            // When c is null the completed history call produces no notification, even on error.
-            if ((this.c != null)) {
+            // When pobierzSlownikHistoriaCompleted is null the completed history call produces no
+            // notification, even on error.
+            if ((this.pobierzSlownikHistoriaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // All four completion values are forwarded as received.
-                this.c(this, new PobierzSlownikHistoriaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzSlownikHistoriaCompleted(this, new PobierzSlownikHistoriaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -214,11 +216,11 @@ namespace cepikslo {
         }
 
         private void OnPobierzCzynnosciOperationCompleted(object arg) {
-            // When d is null the outcome of the call is dropped.
-            if ((this.d != null)) {
+            // When pobierzCzynnosciCompleted is null the outcome of the call is dropped.
+            if ((this.pobierzCzynnosciCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Errors travel inside the event arguments and are not thrown.
-                this.d(this, new PobierzCzynnosciCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzCzynnosciCompleted(this, new PobierzCzynnosciCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,12 +268,12 @@ namespace cepikslo {
         }
 
         private void OnPobierzPanstwaOperationCompleted(object arg) {
-            // When f is null, nothing is reported for the finished call.
-            if ((this.f != null)) {
+            // When pobierzPanstwaCompleted is null, nothing is reported for the finished call.
+            if ((this.pobierzPanstwaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Completion values are forwarded unchanged, with any error left for the handler
                 // to inspect.
-                this.f(this, new PobierzPanstwaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzPanstwaCompleted(this, new PobierzPanstwaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,11 +320,11 @@ namespace cepikslo {
         }
 
         private void OnPobierzTaryfikatorOperationCompleted(object arg) {
-            // When g is null the result and any error are discarded.
-            if ((this.g != null)) {
+            // When pobierzTaryfikatorCompleted is null the result and any error are discarded.
+            if ((this.pobierzTaryfikatorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Any error stays in the arguments and is not thrown.
-                this.g(this, new PobierzTaryfikatorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzTaryfikatorCompleted(this, new PobierzTaryfikatorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -369,11 +371,11 @@ namespace cepikslo {
         }
 
         private void OnPobierzMarkiOperationCompleted(object arg) {
-            // When h is null the completion is not reported.
-            if ((this.h != null)) {
+            // When pobierzMarkiCompleted is null the completion is not reported.
+            if ((this.pobierzMarkiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results and error are passed through unchanged.
-                this.h(this, new PobierzMarkiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzMarkiCompleted(this, new PobierzMarkiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,11 +422,11 @@ namespace cepikslo {
         }
 
         private void OnPobierzModeleOperationCompleted(object arg) {
-            // When i is null the outcome is dropped.
-            if ((this.i != null)) {
+            // When pobierzModeleCompleted is null the outcome is dropped.
+            if ((this.pobierzModeleCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Any error is carried in the arguments, not thrown.
-                this.i(this, new PobierzModeleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzModeleCompleted(this, new PobierzModeleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -470,11 +472,11 @@ namespace cepikslo {
         }
 
         private void OnPobierzTypyOperationCompleted(object arg) {
-            // When j is null nothing is reported.
-            if ((this.j != null)) {
+            // When pobierzTypyCompleted is null nothing is reported.
+            if ((this.pobierzTypyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Completion values are forwarded as received.
-                this.j(this, new PobierzTypyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzTypyCompleted(this, new PobierzTypyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -520,11 +522,11 @@ namespace cepikslo {
         }
 
         private void OnPobierzRodzajOperationCompleted(object arg) {
-            // When k is null the result and any error are discarded.
-            if ((this.k != null)) {
+            // When pobierzRodzajCompleted is null the result and any error are discarded.
+            if ((this.pobierzRodzajCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The error stays in the arguments.
-                this.k(this, new PobierzRodzajCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzRodzajCompleted(this, new PobierzRodzajCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -570,11 +572,11 @@ namespace cepikslo {
         }
 
         private void OnPobierzPodrodzajOperationCompleted(object arg) {
-            // When l is null the completion is dropped.
-            if ((this.l != null)) {
+            // When pobierzPodrodzajCompleted is null the completion is dropped.
+            if ((this.pobierzPodrodzajCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Values are passed through unchanged.
-                this.l(this, new PobierzPodrodzajCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzPodrodzajCompleted(this, new PobierzPodrodzajCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -620,11 +622,11 @@ namespace cepikslo {
         }
 
         private void OnPobierzPrzeznaczenieOperationCompleted(object arg) {
-            // When m is null nothing is reported, even on error.
-            if ((this.m != null)) {
+            // When pobierzPrzeznaczenieCompleted is null nothing is reported, even on error.
+            if ((this.pobierzPrzeznaczenieCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Any error is carried in the arguments, not thrown.
-                this.m(this, new PobierzPrzeznaczenieCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pobierzPrzeznaczenieCompleted(this, new PobierzPrzeznaczenieCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

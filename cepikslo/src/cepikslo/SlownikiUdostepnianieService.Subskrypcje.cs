@@ -35,12 +35,12 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
         // When this field is null, the completion is dropped silently. That includes any fault or
         // transport error in invokeArgs.Error, so a caller that attaches nothing never learns that
         // the call failed.
-        if ((this.ak != null)) {
+        if ((this.pobierzWariantyHomologacjiSubskrypcjaCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Results, Error, Cancelled and UserState are passed through unchanged. When Error is
             // set or Cancelled is true, Results is not meaningful, and the typed result on the
             // event args should not be read.
-            this.ak(this, new PobierzWariantyHomologacjiSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzWariantyHomologacjiSubskrypcjaCompleted(this, new PobierzWariantyHomologacjiSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -104,9 +104,9 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
     /// </summary>
     private void OnPobierzProducentowSubskrypcjaOperationCompleted(object arg) {
         // A null field here means a finished call's error is discarded without notice.
-        if ((this.al != null)) {
+        if ((this.pobierzProducentowSubskrypcjaCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.al(this, new PobierzProducentowSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzProducentowSubskrypcjaCompleted(this, new PobierzProducentowSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -153,9 +153,9 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
     
     private void OnPobierzNormySpalinEUROSubskrypcjaOperationCompleted(object arg) {
         // With this field null, the completion, including any error, is dropped.
-        if ((this.am != null)) {
+        if ((this.pobierzNormySpalinEUROSubskrypcjaCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.am(this, new PobierzNormySpalinEUROSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzNormySpalinEUROSubskrypcjaCompleted(this, new PobierzNormySpalinEUROSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -202,9 +202,9 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
     
     private void OnPobierzKategorieHomologacjiSubskrypcjaOperationCompleted(object arg) {
         // Nothing is raised when this field is null, so errors go unseen.
-        if ((this.an != null)) {
+        if ((this.pobierzKategorieHomologacjiSubskrypcjaCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.an(this, new PobierzKategorieHomologacjiSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzKategorieHomologacjiSubskrypcjaCompleted(this, new PobierzKategorieHomologacjiSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -248,9 +248,9 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
     
     private void OnPobierzSposobyProdukcjiSubskrypcjaOperationCompleted(object arg) {
         // Completion is discarded when this field is null.
-        if ((this.ao != null)) {
+        if ((this.pobierzSposobyProdukcjiSubskrypcjaCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ao(this, new PobierzSposobyProdukcjiSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzSposobyProdukcjiSubskrypcjaCompleted(this, new PobierzSposobyProdukcjiSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -294,9 +294,9 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
     
     private void OnPobierzRodzajeDDRSubskrypcjaOperationCompleted(object arg) {
         // When this field is null, the result and any error are dropped.
-        if ((this.ap != null)) {
+        if ((this.pobierzRodzajeDDRSubskrypcjaCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ap(this, new PobierzRodzajeDDRSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzRodzajeDDRSubskrypcjaCompleted(this, new PobierzRodzajeDDRSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -340,9 +340,9 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
     
     private void OnPobierzRodzajeZawieszeniaSubskrypcjaOperationCompleted(object arg) {
         // Completion is silently lost when this field is null.
-        if ((this.aq != null)) {
+        if ((this.pobierzRodzajeZawieszeniaSubskrypcjaCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.aq(this, new PobierzRodzajeZawieszeniaSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzRodzajeZawieszeniaSubskrypcjaCompleted(this, new PobierzRodzajeZawieszeniaSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -386,9 +386,9 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
     
     private void OnPobierzRodzajeZasilenSilnikaSubskrypcjaOperationCompleted(object arg) {
         // With this field null, the completion and its error are dropped.
-        if ((this.ar != null)) {
+        if ((this.pobierzRodzajeZasilenSilnikaSubskrypcjaCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ar(this, new PobierzRodzajeZasilenSilnikaSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzRodzajeZasilenSilnikaSubskrypcjaCompleted(this, new PobierzRodzajeZasilenSilnikaSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -432,9 +432,9 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
     
     private void OnPobierzRodzajePaliwSubskrypcjaOperationCompleted(object arg) {
         // Nothing is raised and errors are lost when this field is null.
-        if ((this.at != null)) {
+        if ((this.pobierzRodzajePaliwSubskrypcjaCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.at(this, new PobierzRodzajePaliwSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.pobierzRodzajePaliwSubskrypcjaCompleted(this, new PobierzRodzajePaliwSubskrypcjaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

@@ -8,151 +8,153 @@ namespace cepikslo {
 
         /// <remarks/>
         public event PobierzWyroznikORCompletedEventHandler PobierzWyroznikORCompleted {
-            // Subscribe and unsubscribe must both go through u, so that removing a handler
-            // reverses adding it. Each event in this class uses a different member, so handlers
-            // for one download never receive another download's completion.
-            add { u += value; }
+            // Subscribe and unsubscribe must both go through pobierzWyroznikORCompleted, so that
+            // removing a handler reverses adding it. Each event in this class uses a different
+            // member, so handlers for one download never receive another download's completion.
+            add { pobierzWyroznikORCompleted += value; }
             // Removal must name the same member as the add accessor above. If the two pointed at
             // different members, a handler could not be detached.
-            remove { u -= value; }
+            remove { pobierzWyroznikORCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzMaskiTRCompletedEventHandler PobierzMaskiTRCompleted {
-            add { v += value; }
-            remove { v -= value; }
+            add { pobierzMaskiTRCompleted += value; }
+            remove { pobierzMaskiTRCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzNormySpalinEUROCompletedEventHandler PobierzNormySpalinEUROCompleted {
-            add { w += value; }
-            remove { w -= value; }
+            add { pobierzNormySpalinEUROCompleted += value; }
+            remove { pobierzNormySpalinEUROCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzKategorieHomologacjiCompletedEventHandler PobierzKategorieHomologacjiCompleted {
-            add { x += value; }
-            remove { x -= value; }
+            add { pobierzKategorieHomologacjiCompleted += value; }
+            remove { pobierzKategorieHomologacjiCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzSposobyProdukcjiCompletedEventHandler PobierzSposobyProdukcjiCompleted {
-            add { y += value; }
-            remove { y -= value; }
+            add { pobierzSposobyProdukcjiCompleted += value; }
+            remove { pobierzSposobyProdukcjiCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzRodzajeDDRCompletedEventHandler PobierzRodzajeDDRCompleted {
-            add { z += value; }
-            remove { z -= value; }
+            add { pobierzRodzajeDDRCompleted += value; }
+            remove { pobierzRodzajeDDRCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzRodzajeZawieszeniaCompletedEventHandler PobierzRodzajeZawieszeniaCompleted {
-            add { aa += value; }
-            remove { aa -= value; }
+            add { pobierzRodzajeZawieszeniaCompleted += value; }
+            remove { pobierzRodzajeZawieszeniaCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzRodzajeZasilenSilnikaCompletedEventHandler PobierzRodzajeZasilenSilnikaCompleted {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { pobierzRodzajeZasilenSilnikaCompleted += value; }
+            remove { pobierzRodzajeZasilenSilnikaCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzRodzajePaliwCompletedEventHandler PobierzRodzajePaliwCompleted {
-            add { ac += value; }
-            remove { ac -= value; }
+            add { pobierzRodzajePaliwCompleted += value; }
+            remove { pobierzRodzajePaliwCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzDanePodzialuTerytorialnegoCompletedEventHandler PobierzDanePodzialuTerytorialnegoCompleted {
-            add { ad += value; }
-            remove { ad -= value; }
+            add { pobierzDanePodzialuTerytorialnegoCompleted += value; }
+            remove { pobierzDanePodzialuTerytorialnegoCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzWLTPCompletedEventHandler PobierzWLTPCompleted {
-            // The WLTP event follows the same pairing rule, using ae for both add and remove.
-            add { ae += value; }
-            remove { ae -= value; }
+            // The WLTP event follows the same pairing rule, using pobierzWLTPCompleted for both add
+            // and remove.
+            add { pobierzWLTPCompleted += value; }
+            remove { pobierzWLTPCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzTypySubskrypcjaCompletedEventHandler PobierzTypySubskrypcjaCompleted {
-            // The subscription events use the same pattern, each with its own member from af
-            // onward. When adding an event here, give it a member no other event uses, and use
-            // that member in both accessors.
-            add { af += value; }
-            remove { af -= value; }
+            // The subscription events use the same pattern, each with its own member, here
+            // pobierzTypySubskrypcjaCompleted. When adding an event here, give it a member no
+            // other event uses, and use that member in both accessors.
+            add { pobierzTypySubskrypcjaCompleted += value; }
+            remove { pobierzTypySubskrypcjaCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzModeleSubskrypcjaCompletedEventHandler PobierzModeleSubskrypcjaCompleted {
-            add { ag += value; }
-            remove { ag -= value; }
+            add { pobierzModeleSubskrypcjaCompleted += value; }
+            remove { pobierzModeleSubskrypcjaCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzMarkiSubskrypcjaCompletedEventHandler PobierzMarkiSubskrypcjaCompleted {
-            add { ah += value; }
-            remove { ah -= value; }
+            add { pobierzMarkiSubskrypcjaCompleted += value; }
+            remove { pobierzMarkiSubskrypcjaCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzHomologacjeSubskrypcjaCompletedEventHandler PobierzHomologacjeSubskrypcjaCompleted {
-            add { ai += value; }
-            remove { ai -= value; }
+            add { pobierzHomologacjeSubskrypcjaCompleted += value; }
+            remove { pobierzHomologacjeSubskrypcjaCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzWersjeHomologacjiSubskrypcjaCompletedEventHandler PobierzWersjeHomologacjiSubskrypcjaCompleted {
-            add { aj += value; }
-            remove { aj -= value; }
+            add { pobierzWersjeHomologacjiSubskrypcjaCompleted += value; }
+            remove { pobierzWersjeHomologacjiSubskrypcjaCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzWariantyHomologacjiSubskrypcjaCompletedEventHandler PobierzWariantyHomologacjiSubskrypcjaCompleted {
-            add { ak += value; }
-            remove { ak -= value; }
+            add { pobierzWariantyHomologacjiSubskrypcjaCompleted += value; }
+            remove { pobierzWariantyHomologacjiSubskrypcjaCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzProducentowSubskrypcjaCompletedEventHandler PobierzProducentowSubskrypcjaCompleted {
-            add { al += value; }
-            remove { al -= value; }
+            add { pobierzProducentowSubskrypcjaCompleted += value; }
+            remove { pobierzProducentowSubskrypcjaCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzNormySpalinEUROSubskrypcjaCompletedEventHandler PobierzNormySpalinEUROSubskrypcjaCompleted {
-            add { am += value; }
-            remove { am -= value; }
+            add { pobierzNormySpalinEUROSubskrypcjaCompleted += value; }
+            remove { pobierzNormySpalinEUROSubskrypcjaCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzKategorieHomologacjiSubskrypcjaCompletedEventHandler PobierzKategorieHomologacjiSubskrypcjaCompleted {
-            add { an += value; }
-            remove { an -= value; }
+            add { pobierzKategorieHomologacjiSubskrypcjaCompleted += value; }
+            remove { pobierzKategorieHomologacjiSubskrypcjaCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzSposobyProdukcjiSubskrypcjaCompletedEventHandler PobierzSposobyProdukcjiSubskrypcjaCompleted {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { pobierzSposobyProdukcjiSubskrypcjaCompleted += value; }
+            remove { pobierzSposobyProdukcjiSubskrypcjaCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzRodzajeDDRSubskrypcjaCompletedEventHandler PobierzRodzajeDDRSubskrypcjaCompleted {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { pobierzRodzajeDDRSubskrypcjaCompleted += value; }
+            remove { pobierzRodzajeDDRSubskrypcjaCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzRodzajeZawieszeniaSubskrypcjaCompletedEventHandler PobierzRodzajeZawieszeniaSubskrypcjaCompleted {
-            // The add and remove accessors must stay on aq together. Changing only one of them
+            // The add and remove accessors must stay on
+            // pobierzRodzajeZawieszeniaSubskrypcjaCompleted together. Changing only one of them
             // would leave handlers attached that the caller believes were removed.
-            add { aq += value; }
-            remove { aq -= value; }
+            add { pobierzRodzajeZawieszeniaSubskrypcjaCompleted += value; }
+            remove { pobierzRodzajeZawieszeniaSubskrypcjaCompleted -= value; }
         }
     }
 }

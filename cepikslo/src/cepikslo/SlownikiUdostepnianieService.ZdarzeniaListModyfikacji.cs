@@ -7,23 +7,23 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
     /// the field unchanged.
     /// </summary>
     public event PobierzRodzajeZasilenSilnikaSubskrypcjaCompletedEventHandler PobierzRodzajeZasilenSilnikaSubskrypcjaCompleted {
-        add { ar += value; }
-        remove { ar -= value; }
+        add { pobierzRodzajeZasilenSilnikaSubskrypcjaCompleted += value; }
+        remove { pobierzRodzajeZasilenSilnikaSubskrypcjaCompleted -= value; }
     }
     
     public event PobierzRodzajePaliwSubskrypcjaCompletedEventHandler PobierzRodzajePaliwSubskrypcjaCompleted {
-        add { at += value; }
-        remove { at -= value; }
+        add { pobierzRodzajePaliwSubskrypcjaCompleted += value; }
+        remove { pobierzRodzajePaliwSubskrypcjaCompleted -= value; }
     }
     
     public event PobierzWLTPSubskrypcjaCompletedEventHandler PobierzWLTPSubskrypcjaCompleted {
-        add { au += value; }
-        remove { au -= value; }
+        add { pobierzWLTPSubskrypcjaCompleted += value; }
+        remove { pobierzWLTPSubskrypcjaCompleted -= value; }
     }
     
     public event PobierzRPPSubskrypcjaCompletedEventHandler PobierzRPPSubskrypcjaCompleted {
-        add { av += value; }
-        remove { av -= value; }
+        add { pobierzRPPSubskrypcjaCompleted += value; }
+        remove { pobierzRPPSubskrypcjaCompleted -= value; }
     }
     
     /// <summary>
@@ -31,88 +31,88 @@ public partial class SlownikiUdostepnianieService : Microsoft.Web.Services3.WebS
     /// per catalogue; the Subskrypcja events above cover the subscription calls.
     /// </summary>
     public event PobierzSlownikListaModyfikacjiCompletedEventHandler PobierzSlownikListaModyfikacjiCompleted {
-        add { aw += value; }
-        remove { aw -= value; }
+        add { pobierzSlownikListaModyfikacjiCompleted += value; }
+        remove { pobierzSlownikListaModyfikacjiCompleted -= value; }
     }
     
     public event PobierzTypyListaModyfikacjiCompletedEventHandler PobierzTypyListaModyfikacjiCompleted {
-        add { ax += value; }
-        remove { ax -= value; }
+        add { pobierzTypyListaModyfikacjiCompleted += value; }
+        remove { pobierzTypyListaModyfikacjiCompleted -= value; }
     }
     
     public event PobierzModeleListaModyfikacjiCompletedEventHandler PobierzModeleListaModyfikacjiCompleted {
-        add { ay += value; }
-        remove { ay -= value; }
+        add { pobierzModeleListaModyfikacjiCompleted += value; }
+        remove { pobierzModeleListaModyfikacjiCompleted -= value; }
     }
     
     public event PobierzMarkiListaModyfikacjiCompletedEventHandler PobierzMarkiListaModyfikacjiCompleted {
-        add { az += value; }
-        remove { az -= value; }
+        add { pobierzMarkiListaModyfikacjiCompleted += value; }
+        remove { pobierzMarkiListaModyfikacjiCompleted -= value; }
     }
     
     public event PobierzHomologacjeListaModyfikacjiCompletedEventHandler PobierzHomologacjeListaModyfikacjiCompleted {
-        add { ba += value; }
-        remove { ba -= value; }
+        add { pobierzHomologacjeListaModyfikacjiCompleted += value; }
+        remove { pobierzHomologacjeListaModyfikacjiCompleted -= value; }
     }
     
     public event PobierzWariantyHomologacjiListaModyfikacjiCompletedEventHandler PobierzWariantyHomologacjiListaModyfikacjiCompleted {
-        add { bb += value; }
-        remove { bb -= value; }
+        add { pobierzWariantyHomologacjiListaModyfikacjiCompleted += value; }
+        remove { pobierzWariantyHomologacjiListaModyfikacjiCompleted -= value; }
     }
     
     public event PobierzWersjeHomologacjiListaModyfikacjiCompletedEventHandler PobierzWersjeHomologacjiListaModyfikacjiCompleted {
-        add { bc += value; }
-        remove { bc -= value; }
+        add { pobierzWersjeHomologacjiListaModyfikacjiCompleted += value; }
+        remove { pobierzWersjeHomologacjiListaModyfikacjiCompleted -= value; }
     }
     
     public event PobierzProducentowListaModyfikacjiCompletedEventHandler PobierzProducentowListaModyfikacjiCompleted {
-        add { bd += value; }
-        remove { bd -= value; }
+        add { pobierzProducentowListaModyfikacjiCompleted += value; }
+        remove { pobierzProducentowListaModyfikacjiCompleted -= value; }
     }
     
     public event PobierzNormySpalinEUROListaModyfikacjiCompletedEventHandler PobierzNormySpalinEUROListaModyfikacjiCompleted {
-        add { be += value; }
-        remove { be -= value; }
+        add { pobierzNormySpalinEUROListaModyfikacjiCompleted += value; }
+        remove { pobierzNormySpalinEUROListaModyfikacjiCompleted -= value; }
     }
     
     public event PobierzKategorieHomologacjiListaModyfikacjiCompletedEventHandler PobierzKategorieHomologacjiListaModyfikacjiCompleted {
-        add { bf += value; }
-        remove { bf -= value; }
+        add { pobierzKategorieHomologacjiListaModyfikacjiCompleted += value; }
+        remove { pobierzKategorieHomologacjiListaModyfikacjiCompleted -= value; }
     }
     
     public event PobierzSposobyProdukcjiListaModyfikacjiCompletedEventHandler PobierzSposobyProdukcjiListaModyfikacjiCompleted {
-        add { bg += value; }
-        remove { bg -= value; }
+        add { pobierzSposobyProdukcjiListaModyfikacjiCompleted += value; }
+        remove { pobierzSposobyProdukcjiListaModyfikacjiCompleted -= value; }
     }
     
     public event PobierzRodzajeDDRListaModyfikacjiCompletedEventHandler PobierzRodzajeDDRListaModyfikacjiCompleted {
-        add { bh += value; }
-        remove { bh -= value; }
+        add { pobierzRodzajeDDRListaModyfikacjiCompleted += value; }
+        remove { pobierzRodzajeDDRListaModyfikacjiCompleted -= value; }
     }
     
     public event PobierzRodzajeZawieszeniaListaModyfikacjiCompletedEventHandler PobierzRodzajeZawieszeniaListaModyfikacjiCompleted {
-        add { bi += value; }
-        remove { bi -= value; }
+        add { pobierzRodzajeZawieszeniaListaModyfikacjiCompleted += value; }
+        remove { pobierzRodzajeZawieszeniaListaModyfikacjiCompleted -= value; }
     }
     
     public event PobierzRodzajeZasilenSilnikaListaModyfikacjiCompletedEventHandler PobierzRodzajeZasilenSilnikaListaModyfikacjiCompleted {
-        add { bj += value; }
-        remove { bj -= value; }
+        add { pobierzRodzajeZasilenSilnikaListaModyfikacjiCompleted += value; }
+        remove { pobierzRodzajeZasilenSilnikaListaModyfikacjiCompleted -= value; }
     }
     
     public event PobierzRodzajePaliwListaModyfikacjiCompletedEventHandler PobierzRodzajePaliwListaModyfikacjiCompleted {
-        add { bk += value; }
-        remove { bk -= value; }
+        add { pobierzRodzajePaliwListaModyfikacjiCompleted += value; }
+        remove { pobierzRodzajePaliwListaModyfikacjiCompleted -= value; }
     }
     
     public event PobierzWLTPListaModyfikacjiCompletedEventHandler PobierzWLTPListaModyfikacjiCompleted {
-        add { bl += value; }
-        remove { bl -= value; }
+        add { pobierzWLTPListaModyfikacjiCompleted += value; }
+        remove { pobierzWLTPListaModyfikacjiCompleted -= value; }
     }
     
     public event PobierzRPPListaModyfikacjiCompletedEventHandler PobierzRPPListaModyfikacjiCompleted {
-        add { bm += value; }
-        remove { bm -= value; }
+        add { pobierzRPPListaModyfikacjiCompleted += value; }
+        remove { pobierzRPPListaModyfikacjiCompleted -= value; }
     }
     
     /// <summary>

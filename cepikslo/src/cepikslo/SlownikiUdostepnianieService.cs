@@ -148,109 +148,109 @@ namespace cepikslo {
 
         /// <remarks/>
         public event PobierzListeSlownikowCompletedEventHandler PobierzListeSlownikowCompleted {
-            add { a += value; }
-            remove { a -= value; }
+            add { pobierzListeSlownikowCompleted += value; }
+            remove { pobierzListeSlownikowCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzSlownikCompletedEventHandler PobierzSlownikCompleted {
-            add { b += value; }
-            remove { b -= value; }
+            add { pobierzSlownikCompleted += value; }
+            remove { pobierzSlownikCompleted -= value; }
         }
 
         /// <remarks/>
         public event PobierzSlownikHistoriaCompletedEventHandler PobierzSlownikHistoriaCompleted {
-            add { c += value; }
-            remove { c -= value; }
+            add { pobierzSlownikHistoriaCompleted += value; }
+            remove { pobierzSlownikHistoriaCompleted -= value; }
         }
 
         /// <remarks/>
         public event PobierzCzynnosciCompletedEventHandler PobierzCzynnosciCompleted {
-            add { d += value; }
-            remove { d -= value; }
+            add { pobierzCzynnosciCompleted += value; }
+            remove { pobierzCzynnosciCompleted -= value; }
         }
 
         /// <remarks/>
         public event PobierzPanstwaCompletedEventHandler PobierzPanstwaCompleted {
-            add { f += value; }
-            remove { f -= value; }
+            add { pobierzPanstwaCompleted += value; }
+            remove { pobierzPanstwaCompleted -= value; }
         }
 
         /// <remarks/>
         public event PobierzTaryfikatorCompletedEventHandler PobierzTaryfikatorCompleted {
-            add { g += value; }
-            remove { g -= value; }
+            add { pobierzTaryfikatorCompleted += value; }
+            remove { pobierzTaryfikatorCompleted -= value; }
         }
 
         /// <remarks/>
         public event PobierzMarkiCompletedEventHandler PobierzMarkiCompleted {
-            add { h += value; }
-            remove { h -= value; }
+            add { pobierzMarkiCompleted += value; }
+            remove { pobierzMarkiCompleted -= value; }
         }
 
         /// <remarks/>
         public event PobierzModeleCompletedEventHandler PobierzModeleCompleted {
-            add { i += value; }
-            remove { i -= value; }
+            add { pobierzModeleCompleted += value; }
+            remove { pobierzModeleCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzTypyCompletedEventHandler PobierzTypyCompleted {
-            add { j += value; }
-            remove { j -= value; }
+            add { pobierzTypyCompleted += value; }
+            remove { pobierzTypyCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzRodzajCompletedEventHandler PobierzRodzajCompleted {
-            add { k += value; }
-            remove { k -= value; }
+            add { pobierzRodzajCompleted += value; }
+            remove { pobierzRodzajCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzPodrodzajCompletedEventHandler PobierzPodrodzajCompleted {
-            add { l += value; }
-            remove { l -= value; }
+            add { pobierzPodrodzajCompleted += value; }
+            remove { pobierzPodrodzajCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzPrzeznaczenieCompletedEventHandler PobierzPrzeznaczenieCompleted {
-            add { m += value; }
-            remove { m -= value; }
+            add { pobierzPrzeznaczenieCompleted += value; }
+            remove { pobierzPrzeznaczenieCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzRPPCompletedEventHandler PobierzRPPCompleted {
-            add { n += value; }
-            remove { n -= value; }
+            add { pobierzRPPCompleted += value; }
+            remove { pobierzRPPCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzHomologacjeCompletedEventHandler PobierzHomologacjeCompleted {
-            add { o += value; }
-            remove { o -= value; }
+            add { pobierzHomologacjeCompleted += value; }
+            remove { pobierzHomologacjeCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzWersjeHomologacjiCompletedEventHandler PobierzWersjeHomologacjiCompleted {
-            add { p += value; }
-            remove { p -= value; }
+            add { pobierzWersjeHomologacjiCompleted += value; }
+            remove { pobierzWersjeHomologacjiCompleted -= value; }
         }
 
         /// <remarks/>
         public event PobierzWariantyHomologacjiCompletedEventHandler PobierzWariantyHomologacjiCompleted {
-            add { q += value; }
-            remove { q -= value; }
+            add { pobierzWariantyHomologacjiCompleted += value; }
+            remove { pobierzWariantyHomologacjiCompleted -= value; }
         }
         
         /// <remarks/>
         public event PobierzProducentowCompletedEventHandler PobierzProducentowCompleted {
-            add { r += value; }
-            remove { r -= value; }
+            add { pobierzProducentowCompleted += value; }
+            remove { pobierzProducentowCompleted -= value; }
         }
 
         /// <remarks/>
         public event PobierzUsterkiCompletedEventHandler PobierzUsterkiCompleted {
-            add { t += value; }
-            remove { t -= value; }
+            add { pobierzUsterkiCompleted += value; }
+            remove { pobierzUsterkiCompleted -= value; }
         }
     }}
