@@ -28,22 +28,22 @@ namespace Narzedzia
 					throw new System.Exception("Brak danych certyfikatu SKP w konfiguracji");
 				// The configured value is trimmed and matched as a serial number; zero or several
 				// matches both throw, so exactly one certificate must be found.
-				X509Certificate2Collection certBySHA1 =
+				X509Certificate2Collection certBySerial =
 					store.Certificates.Find(
 						X509FindType.FindBySerialNumber, Konfiguracja.clientCert.ToString().Trim(), false);
-				if (certBySHA1.Count == 0)
+				if (certBySerial.Count == 0)
 				{
 					throw new System.Exception("Brak certyfikatu SKP");
 				}
 				else
 				{
-					if (certBySHA1.Count > 1)
+					if (certBySerial.Count > 1)
 					{
 						throw new System.Exception("Błąd wyszukiwania certyfikatu SKP");
 					}
 					else
 					{
-						clientCert = certBySHA1[0];
+						clientCert = certBySerial[0];
 					}
 				}
 				store.Close();
@@ -59,13 +59,13 @@ namespace Narzedzia
 					{
 						X509Store storeRoot = new X509Store(StoreName.Root, StoreLocation.LocalMachine);
 						storeRoot.Open(OpenFlags.OpenExistingOnly);
-						X509Certificate2Collection certSertRootBySHA1 = storeRoot.Certificates.Find(
+						X509Certificate2Collection certRootBySerial = storeRoot.Certificates.Find(
 							X509FindType.FindBySerialNumber, Properties.Settings.Default.serverCert, false);
 						// When several root certificates match, the first one is used, and when
 						// none match, serverCert stays null without an error.
-						if (certSertRootBySHA1.Count > 0)
+						if (certRootBySerial.Count > 0)
 						{
-							serverCert = certSertRootBySHA1[0];
+							serverCert = certRootBySerial[0];
 						}
 						storeRoot.Close();
 					}

@@ -140,14 +140,14 @@ namespace cepikslo
             string strRet = "";
             var service = new SlownikiUdostepnianieService();
 
-            var czynn = new PobierzUsterki();
+            var getUsterki = new PobierzUsterki();
 
-            czynn.pozycja = poz;
+            getUsterki.pozycja = poz;
 
             try
             {
                 var sslc = new SecSigner();
-                strRet = SerializeObject(czynn).Replace("PobierzUsterki", "pobierzUsterki");
+                strRet = SerializeObject(getUsterki).Replace("PobierzUsterki", "pobierzUsterki");
                 var strOut = sslc.SignAndSend(strRet, "PobierzUsterki");
                 byte[] bytes = System.Text.Encoding.Default.GetBytes(strOut);
                 strOut = System.Text.Encoding.UTF8.GetString(bytes);
@@ -165,7 +165,7 @@ namespace cepikslo
                 else
                 {
                     strRet = "ERR : Błąd pobrania rodzajow paliw " + strOut;
-                    Logger.Error(" PobierzUsterki :" + SerializeObject(czynn).Replace("PobierzUsterki", "pobierzUsterki") + " Wynik:" + strOut, "DajUsterkiSlo");
+                    Logger.Error(" PobierzUsterki :" + SerializeObject(getUsterki).Replace("PobierzUsterki", "pobierzUsterki") + " Wynik:" + strOut, "DajUsterkiSlo");
                 }
 
             }
@@ -173,7 +173,7 @@ namespace cepikslo
             {
                 strRet = "ERR :" + e.Message.ToString();
                 Logger.Error(e, "PobierzUsterki");
-                Logger.Info(" PobierzUsterki :" + SerializeObject(czynn).Replace("PobierzUsterki", "pobierzUsterki"), "DajUsterkiSlo");
+                Logger.Info(" PobierzUsterki :" + SerializeObject(getUsterki).Replace("PobierzUsterki", "pobierzUsterki"), "DajUsterkiSlo");
             }
             return strRet;
         }
@@ -455,14 +455,14 @@ namespace cepikslo
             // The SOAP version is set on a service instance that is never used for the call,
             // because sending goes through SecSigner.
             service.SoapVersion = System.Web.Services.Protocols.SoapProtocolVersion.Soap11;
-            var getRodzPaliw = new PobierzMarki();
-            getRodzPaliw.marka = NazwaMarki;
-            getRodzPaliw.stanNaDate = DateTime.Today;
-            getRodzPaliw.stanNaDateSpecified = true;
-            getRodzPaliw.pozycja = poz;
+            var getMarki = new PobierzMarki();
+            getMarki.marka = NazwaMarki;
+            getMarki.stanNaDate = DateTime.Today;
+            getMarki.stanNaDateSpecified = true;
+            getMarki.pozycja = poz;
             try
             {
-                strRet = SerializeObject(getRodzPaliw).Replace("PobierzMarki", "pobierzMarki");
+                strRet = SerializeObject(getMarki).Replace("PobierzMarki", "pobierzMarki");
                 if (Konfiguracja.ShowXML)
                 {
                     File.WriteAllText(Path.GetDirectoryName(Konfiguracja.LogFile) + "\\DajKodMarkiZnazwy.xml", strRet);
@@ -504,7 +504,7 @@ namespace cepikslo
                 else
                 {
                     strRet = "ERR : Błąd pobrania kodu marki " + NazwaMarki + " Opis:"+strOut;
-                    Logger.Error(" DajKodMarkiZnazwy :" + SerializeObject(getRodzPaliw).Replace("PobierzMarki", "pobierzMarki")+" Wynik:"+strOut, "DajKodMarkiZnazwy");
+                    Logger.Error(" DajKodMarkiZnazwy :" + SerializeObject(getMarki).Replace("PobierzMarki", "pobierzMarki")+" Wynik:"+strOut, "DajKodMarkiZnazwy");
 
                 }
 
@@ -513,7 +513,7 @@ namespace cepikslo
             {
                 strRet = "ERR :" + e.Message.ToString();
                 Logger.Error(e, "DajKodMarkiZnazwy");
-                Logger.Info(" Marka :" + SerializeObject(getRodzPaliw).Replace("PobierzMarki", "pobierzMarki"), "DajKodMarkiZnazwy");
+                Logger.Info(" Marka :" + SerializeObject(getMarki).Replace("PobierzMarki", "pobierzMarki"), "DajKodMarkiZnazwy");
             }
             return strRet;
         }
@@ -529,14 +529,14 @@ namespace cepikslo
 
             var service = new SlownikiUdostepnianieService();
             service.SoapVersion = System.Web.Services.Protocols.SoapProtocolVersion.Soap11;
-            var getRodzPaliw = new PobierzMarki();
-            getRodzPaliw.marka = NazwaMarki;
-            getRodzPaliw.stanNaDate = DateTime.Today;
-            getRodzPaliw.stanNaDateSpecified = true;
-            getRodzPaliw.pozycja = poz;
+            var getMarki = new PobierzMarki();
+            getMarki.marka = NazwaMarki;
+            getMarki.stanNaDate = DateTime.Today;
+            getMarki.stanNaDateSpecified = true;
+            getMarki.pozycja = poz;
             try
             {
-                strRet = SerializeObject(getRodzPaliw).Replace("PobierzMarki", "pobierzMarki");
+                strRet = SerializeObject(getMarki).Replace("PobierzMarki", "pobierzMarki");
                 if (Konfiguracja.ShowXML)
                 {
                     // Uses the same request file name as DajKodMarkiZnazwy, so the two overwrite
@@ -569,15 +569,15 @@ namespace cepikslo
                         vDoc.LoadXml(strOut);
                         preOutData = strOut;
 
-                        XmlNodeList markister = vDoc.SelectNodes("//pobierzMarkiRezultat/marka");
+                        XmlNodeList marki = vDoc.SelectNodes("//pobierzMarkiRezultat/marka");
  
                         StringBuilder sb = new StringBuilder();
                         sb.AppendLine("<?xml version=\"1.0\"?>");
                         sb.AppendLine("<VFPData>");
 
-                        if (markister.Count > 0)
+                        if (marki.Count > 0)
                         {
-                            foreach (XmlNode node in markister)
+                            foreach (XmlNode node in marki)
                             {
                                 sb.AppendLine("<marka>");
                                 sb.Append("<dict>");
@@ -615,7 +615,7 @@ namespace cepikslo
                 else
                 {
                     strRet = "ERR : Błąd pobrania marki " + NazwaMarki + " Opis:" + strOut;
-                    Logger.Error(" DajMarkiZnazwy :" + SerializeObject(getRodzPaliw).Replace("PobierzMarki", "pobierzMarki") + " Wynik:" + strOut, "DajMarkiZnazwy");
+                    Logger.Error(" DajMarkiZnazwy :" + SerializeObject(getMarki).Replace("PobierzMarki", "pobierzMarki") + " Wynik:" + strOut, "DajMarkiZnazwy");
 
                 }
 
@@ -624,7 +624,7 @@ namespace cepikslo
             {
                 strRet = "ERR :" + e.Message.ToString();
                 Logger.Error(e, "DajMarkiZnazwy");
-                Logger.Info(" Marka :" + SerializeObject(getRodzPaliw).Replace("PobierzMarki", "pobierzMarki"), "DajMarkiZnazwy");
+                Logger.Info(" Marka :" + SerializeObject(getMarki).Replace("PobierzMarki", "pobierzMarki"), "DajMarkiZnazwy");
             }
             return strRet;
         }
