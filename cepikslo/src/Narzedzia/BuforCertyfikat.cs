@@ -1,6 +1,5 @@
 using System;
 using System.Security.Cryptography.X509Certificates;
-using System.Configuration;
 using cepikslo;
 using Properties = cepikslo.Properties;
 
@@ -23,14 +22,13 @@ namespace Narzedzia
 			{
 				X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
 				store.Open(OpenFlags.OpenExistingOnly);
-				var temp = ConfigurationManager.AppSettings;
 				if (String.IsNullOrEmpty(Konfiguracja.clientCert))
 					throw new System.Exception("Brak danych certyfikatu SKP w konfiguracji");
 				// The configured value is trimmed and matched as a serial number; zero or several
 				// matches both throw, so exactly one certificate must be found.
 				X509Certificate2Collection certBySerial =
 					store.Certificates.Find(
-						X509FindType.FindBySerialNumber, Konfiguracja.clientCert.ToString().Trim(), false);
+						X509FindType.FindBySerialNumber, Konfiguracja.clientCert.Trim(), false);
 				if (certBySerial.Count == 0)
 				{
 					throw new System.Exception("Brak certyfikatu SKP");

@@ -20,8 +20,7 @@ namespace cepikslo
                 doc.Load(cepikslo.Properties.Settings.Default.konfig);
                 // A missing element makes SelectSingleNode return null and InnerText throw
                 // NullReferenceException; the same holds for every property except Slot.
-                string LogFile = doc.SelectSingleNode("//AppSettings/LogFile").InnerText;
-                return LogFile;
+                return doc.SelectSingleNode("//AppSettings/LogFile").InnerText;
             }
         }
 
@@ -50,8 +49,7 @@ namespace cepikslo
                 XmlDocument doc = new XmlDocument();
                 doc.XmlResolver = null;
                 doc.Load(cepikslo.Properties.Settings.Default.konfig);
-                string PKCS11Mod = doc.SelectSingleNode("//AppSettings/PKCS11Mod").InnerText;
-                return PKCS11Mod;
+                return doc.SelectSingleNode("//AppSettings/PKCS11Mod").InnerText;
             }
         }
 
@@ -80,8 +78,7 @@ namespace cepikslo
                 doc.XmlResolver = null;
                 doc.Load(cepikslo.Properties.Settings.Default.konfig);
                 // The element is named URLS, not URL, so renaming either side breaks the lookup.
-                string URL = doc.SelectSingleNode("//AppSettings/URLS").InnerText;
-                return URL;
+                return doc.SelectSingleNode("//AppSettings/URLS").InnerText;
             }
         }
 
@@ -92,8 +89,7 @@ namespace cepikslo
                 XmlDocument doc = new XmlDocument();
                 doc.XmlResolver = null;
                 doc.Load(cepikslo.Properties.Settings.Default.konfig);
-                string Card = doc.SelectSingleNode("//AppSettings/Card").InnerText;
-                return Card;
+                return doc.SelectSingleNode("//AppSettings/Card").InnerText;
             }
         }
 
@@ -104,8 +100,7 @@ namespace cepikslo
                 XmlDocument doc = new XmlDocument();
                 doc.XmlResolver = null;
                 doc.Load(cepikslo.Properties.Settings.Default.konfig);
-                string kontenerCSP = doc.SelectSingleNode("//AppSettings/kontenerCSP").InnerText;
-                return kontenerCSP;
+                return doc.SelectSingleNode("//AppSettings/kontenerCSP").InnerText;
             }
         }
 
@@ -118,8 +113,7 @@ namespace cepikslo
                 doc.Load(cepikslo.Properties.Settings.Default.konfig);
                 // The PIN is read as plain text from the file on every access and is never cached
                 // here.
-                string CardPIN = doc.SelectSingleNode("//AppSettings/CardPIN").InnerText;
-                return CardPIN;
+                return doc.SelectSingleNode("//AppSettings/CardPIN").InnerText;
             }
         }
 
@@ -130,8 +124,7 @@ namespace cepikslo
                 XmlDocument doc = new XmlDocument();
                 doc.XmlResolver = null;
                 doc.Load(cepikslo.Properties.Settings.Default.konfig);
-                string PKCS11Lab = doc.SelectSingleNode("//AppSettings/PKCS11Lab").InnerText;
-                return PKCS11Lab;
+                return doc.SelectSingleNode("//AppSettings/PKCS11Lab").InnerText;
             }
         }
 
@@ -142,8 +135,7 @@ namespace cepikslo
                 XmlDocument doc = new XmlDocument();
                 doc.XmlResolver = null;
                 doc.Load(cepikslo.Properties.Settings.Default.konfig);
-                string clientCert = doc.SelectSingleNode("//AppSettings/clientCert").InnerText;
-                return clientCert;
+                return doc.SelectSingleNode("//AppSettings/clientCert").InnerText;
             }
         }
 

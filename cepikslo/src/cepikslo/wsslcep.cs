@@ -122,7 +122,7 @@ namespace cepikslo
             }
             catch (System.Exception e)
             {
-                strRet = "ERR :" + e.Message.ToString();
+                strRet = "ERR :" + e.Message;
                 Logger.Error(e, "DajCzynnosci");
                 // This logs the request that failed; the exception itself is logged on the line
                 // above.
@@ -171,7 +171,7 @@ namespace cepikslo
             }
             catch (System.Exception e)
             {
-                strRet = "ERR :" + e.Message.ToString();
+                strRet = "ERR :" + e.Message;
                 Logger.Error(e, "PobierzUsterki");
                 Logger.Info(" PobierzUsterki :" + SerializeObject(getUsterki).Replace("PobierzUsterki", "pobierzUsterki"), "DajUsterkiSlo");
             }
@@ -226,7 +226,7 @@ namespace cepikslo
             }
             catch (System.Exception e)
             {
-                strRet = "ERR :" + e.Message.ToString();
+                strRet = "ERR :" + e.Message;
                 Logger.Error(e, "DajRodzPaliw");
                 Logger.Info(" DajRodzPaliw :" + SerializeObject(getRodzPaliw).Replace("PobierzRodzajePaliw", "pobierzRodzajePaliw"), "DajRodzPaliw");
             }
@@ -281,7 +281,7 @@ namespace cepikslo
             }
             catch (System.Exception e)
             {
-                strRet = "ERR :" + e.Message.ToString();
+                strRet = "ERR :" + e.Message;
                 Logger.Error(e, "DajSlownik");
                 Logger.Info(" Slownik :" + SerializeObject(getSlown), "DajSlownik");
             }
@@ -334,7 +334,7 @@ namespace cepikslo
             }
             catch (System.Exception e)
             {
-                strRet = "ERR :" + e.Message.ToString();
+                strRet = "ERR :" + e.Message;
                 Logger.Error(e, "DajHomolog");
                 Logger.Info(" DajHomolog :" + SerializeObject(getHom), "DajHomolog");
             }
@@ -355,11 +355,9 @@ namespace cepikslo
 
             if (!string.IsNullOrEmpty(kodcepik) && kodcepik.Length > 1)
             {               
-                {
-                    var vIdKod = new Identyfikatory();
-                    vIdKod.kod = kodcepik;
-                    vZapMarka.identyfikatory = vIdKod;
-                }
+                var vIdKod = new Identyfikatory();
+                vIdKod.kod = kodcepik;
+                vZapMarka.identyfikatory = vIdKod;
             }
             else
             {
@@ -436,7 +434,7 @@ namespace cepikslo
             }
             catch (System.Exception e)
             {
-                strRet = "ERR :" + e.Message.ToString();
+                strRet = "ERR :" + e.Message;
                 Logger.Error(e, "DajModele");
                 Logger.Info(" Model :" + SerializeObject(getMod).Replace("PobierzModele", "pobierzModele"), "DajModele");
             }
@@ -494,7 +492,7 @@ namespace cepikslo
                     }
                     catch (Exception e)
                     {
-                        strRet = "ERR :" + e.Message.ToString();
+                        strRet = "ERR :" + e.Message;
                         Logger.Error(e, "DajKodMarkiZnazwy -LoadXml ");
                         Logger.Info(" Marka :" + strRet+" preOutData :"+preOutData, "DajKodMarkiZnazwy");
 
@@ -511,7 +509,7 @@ namespace cepikslo
             }
             catch (System.Exception e)
             {
-                strRet = "ERR :" + e.Message.ToString();
+                strRet = "ERR :" + e.Message;
                 Logger.Error(e, "DajKodMarkiZnazwy");
                 Logger.Info(" Marka :" + SerializeObject(getMarki).Replace("PobierzMarki", "pobierzMarki"), "DajKodMarkiZnazwy");
             }
@@ -605,7 +603,7 @@ namespace cepikslo
                     }
                     catch (Exception e)
                     {
-                        strRet = "ERR :" + e.Message.ToString();
+                        strRet = "ERR :" + e.Message;
                         Logger.Error(e, "DajMarkiZnazwy -LoadXml ");
                         Logger.Info(" Marka :" + strRet + " preOutData :" + preOutData, "DajMarkiZnazwy");
 
@@ -622,7 +620,7 @@ namespace cepikslo
             }
             catch (System.Exception e)
             {
-                strRet = "ERR :" + e.Message.ToString();
+                strRet = "ERR :" + e.Message;
                 Logger.Error(e, "DajMarkiZnazwy");
                 Logger.Info(" Marka :" + SerializeObject(getMarki).Replace("PobierzMarki", "pobierzMarki"), "DajMarkiZnazwy");
             }
@@ -673,7 +671,7 @@ namespace cepikslo
                     }
                     catch (Exception e)
                     {
-                        strRet = "ERR :" + e.Message.ToString();
+                        strRet = "ERR :" + e.Message;
                         Logger.Error(e, "DajKodMarkiZkodu -LoadXml ");
                         Logger.Info(" Marka :" + SerializeObject(getKodMarki).Replace("PobierzMarki", "pobierzMarki") + " preOutData :" + strOut, "DajKodMarkiZkodu");
 
@@ -689,7 +687,7 @@ namespace cepikslo
             }
             catch (System.Exception e)
             {
-                strRet = "ERR :" + e.Message.ToString();
+                strRet = "ERR :" + e.Message;
                 Logger.Error(e, "DajKodMarkiZkodu");
                 Logger.Info(" Marka :" + SerializeObject(getKodMarki), "DajKodMarkiZkodu");
             }
@@ -759,7 +757,7 @@ namespace cepikslo
             }
             catch (System.Exception e)
             {
-                strRet = "ERR:" + e.Message.ToString();
+                strRet = "ERR:" + e.Message;
                 Logger.Error(e, "DajPodRodzaje");
                 Logger.Info(" Rodzaj :" + kodRodz, "DajPodRodzaje");
             }
@@ -795,7 +793,7 @@ namespace cepikslo
             }
             try
             {
-                PobierzRodzajRezultat slown = new PobierzRodzajRezultat();
+                PobierzRodzajRezultat slown;
                 strRet = SerializeObject(getRodzaj).Replace("PobierzRodzaj", "pobierzRodzaj");
                 if (Konfiguracja.ShowXML)
                 {
@@ -814,7 +812,7 @@ namespace cepikslo
             }
             catch (System.Exception e)
             {
-                strRet = "ERR :" + e.Message.ToString();
+                strRet = "ERR :" + e.Message;
                 Logger.Error(e, "DajRodzajPoKod");
                 Logger.Info(" Rodzaj :" + SerializeObject(getRodzaj), "DajRodzajPoKod");
             }
@@ -912,7 +910,7 @@ namespace cepikslo
                     }
                     catch (Exception e)
                     {
-                        strRet = "ERR :" + e.Message.ToString();
+                        strRet = "ERR :" + e.Message;
                         Logger.Error(e, "DajPrzezaczenie -LoadXml ");
                         Logger.Info(" signResult :" + strSign, "DajKodPrzezaczenie");
 
@@ -928,7 +926,7 @@ namespace cepikslo
             }
             catch (System.Exception e)
             {
-                strRet = "ERR :" + e.Message.ToString();
+                strRet = "ERR :" + e.Message;
                 Logger.Error(e, "DajKodPrzezaczenie");
                 Logger.Info(" Przezaczenie :" + SerializeObject(getPrzezatrans).Replace("PobierzPrzeznaczenie", "pobierzPrzeznaczenie"), "DajKodPrzezaczenie");
             }
@@ -1033,7 +1031,7 @@ namespace cepikslo
             }
             catch (System.Exception e)
             {
-                strRet = "ERR :" + e.Message.ToString();
+                strRet = "ERR :" + e.Message;
                 Logger.Error(e, "DajTypyPoKodzie");
                 Logger.Info(" DajTypy :" + SerializeObject(getTypyPoKodzie), "DajTypyPoKodzie");
             }
@@ -1090,7 +1088,7 @@ namespace cepikslo
             }
             catch (System.Exception e)
             {
-                strRet = "ERR :" + e.Message.ToString();
+                strRet = "ERR :" + e.Message;
                 Logger.Error(e, "DajRodzaje");
                 Logger.Info(" Rodzaj :" + SerializeObject(getRodzaj), "DajRodzaje");
             }
